@@ -1,0 +1,780 @@
+namespace AxCELL50Lib
+{
+	public partial class AxCell : System.Windows.Forms.AxHost
+	{
+		public virtual void FormulaFillSerial()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FormulaFillSerial", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.FormulaFillSerial();
+		}
+		public virtual void SetCellFormulaShowDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellFormulaShowDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.SetCellFormulaShowDlg();
+		}
+		public virtual void SetCellFormulaColorDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellFormulaColorDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.SetCellFormulaColorDlg();
+		}
+		public virtual void FormulaListDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FormulaListDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.FormulaListDlg();
+		}
+		public virtual int SortStyleSheetDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SortStyleSheetDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.SortStyleSheetDlg();
+			return returnValue;
+		}
+		public virtual int SortValueSheetDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SortValueSheetDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.SortValueSheetDlg();
+			return returnValue;
+		}
+		public virtual int BlanceDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BlanceDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.BlanceDlg();
+			return returnValue;
+		}
+		public virtual int RangeRotateDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RangeRotateDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.RangeRotateDlg();
+			return returnValue;
+		}
+		public virtual int RangeSortDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RangeSortDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.RangeSortDlg();
+			return returnValue;
+		}
+		public virtual int RangeQueryDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RangeQueryDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.RangeQueryDlg();
+			return returnValue;
+		}
+		public virtual int RangeClassSumDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RangeClassSumDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.RangeClassSumDlg();
+			return returnValue;
+		}
+		public virtual int Range3DSumDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Range3DSumDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.Range3DSumDlg();
+			return returnValue;
+		}
+		public virtual int Range3DViewDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Range3DViewDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.Range3DViewDlg();
+			return returnValue;
+		}
+		public virtual int Range3DEasySumDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Range3DEasySumDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.Range3DEasySumDlg();
+			return returnValue;
+		}
+		public virtual int Range3DQueryDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Range3DQueryDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.Range3DQueryDlg();
+			return returnValue;
+		}
+		public virtual void Sheet3DQueryDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Sheet3DQueryDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.Sheet3DQueryDlg();
+		}
+		public virtual void FillSerialDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FillSerialDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.FillSerialDlg();
+		}
+		public virtual int WzdGetDataFromDBDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WzdGetDataFromDBDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.WzdGetDataFromDBDlg();
+			return returnValue;
+		}
+		public virtual int WzdBigFontDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WzdBigFontDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.WzdBigFontDlg();
+			return returnValue;
+		}
+		public virtual int WzdLabelDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WzdLabelDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.WzdLabelDlg();
+			return returnValue;
+		}
+		public virtual void WzdBarCodeDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WzdBarCodeDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.WzdBarCodeDlg();
+		}
+		public virtual int WzdChartDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WzdChartDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.WzdChartDlg();
+			return returnValue;
+		}
+		public virtual void FillBetweenSheet()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FillBetweenSheet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.FillBetweenSheet();
+		}
+		public virtual void DrawLineDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawLineDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.DrawLineDlg();
+		}
+		public virtual int HyperlinkDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HyperlinkDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.HyperlinkDlg();
+			return returnValue;
+		}
+		public virtual void SetColPageBreak(int col, int set)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetColPageBreak", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.SetColPageBreak(col, set);
+		}
+		public virtual int IsColPageBreak(int col)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsColPageBreak", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.IsColPageBreak(col);
+			return returnValue;
+		}
+		public virtual void SetFixedCol(int startcol, int endCol)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetFixedCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.SetFixedCol(startcol, endCol);
+		}
+		public virtual int GetFixedCol(ref int startcol, ref int endCol)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFixedCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.GetFixedCol(ref startcol, ref endCol);
+			return returnValue;
+		}
+		public virtual void SetFixedRow(int startrow, int endRow)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetFixedRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.SetFixedRow(startrow, endRow);
+		}
+		public virtual int GetFixedRow(ref int startrow, ref int endRow)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFixedRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.GetFixedRow(ref startrow, ref endRow);
+			return returnValue;
+		}
+		public virtual void SetSelectMode(int sheet, int mode)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSelectMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.SetSelectMode(sheet, mode);
+		}
+		public virtual int GetSelectMode(int sheet)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.GetSelectMode(sheet);
+			return returnValue;
+		}
+		public virtual void DrawGridLine(int startcol, int startrow, int endCol, int endRow, int type, int size, int colorindex)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawGridLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.DrawGridLine(startcol, startrow, endCol, endRow, type, size, colorindex);
+		}
+		public virtual void ClearGridLine(int startcol, int startrow, int endCol, int endRow, int type)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ClearGridLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.ClearGridLine(startcol, startrow, endCol, endRow, type);
+		}
+		public virtual void D(int col, int row, int sheet, double dblValue)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("D", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.D(col, row, sheet, dblValue);
+		}
+		public virtual void S(int col, int row, int sheet, string strValue)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("S", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.S(col, row, sheet, strValue);
+		}
+		public virtual void Invalidate()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Invalidate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.Invalidate();
+		}
+		public virtual string GetFileName()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFileName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			string returnValue = ocx.GetFileName();
+			return returnValue;
+		}
+		public virtual void closefile()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("closefile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.closefile();
+		}
+		public virtual int AppendSheetFromFile(string filename, int start, int count)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AppendSheetFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.AppendSheetFromFile(filename, start, count);
+			return returnValue;
+		}
+		public virtual void CopySheet(int dest, int src)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CopySheet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.CopySheet(dest, src);
+		}
+		public virtual void SetSheetIndex(int oldindex, int newindex)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSheetIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.SetSheetIndex(oldindex, newindex);
+		}
+		public virtual void FormulaWizard(int col, int row)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FormulaWizard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.FormulaWizard(col, row);
+		}
+		public virtual void ProtectSheet(int index, string pwd)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ProtectSheet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.ProtectSheet(index, pwd);
+		}
+		public virtual int UnProtectSheet(int index, string pwd)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UnProtectSheet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.UnProtectSheet(index, pwd);
+			return returnValue;
+		}
+		public virtual int IsSheetProtect(int index)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsSheetProtect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.IsSheetProtect(index);
+			return returnValue;
+		}
+		public virtual void SetScreenScale(int sheetindex, double scale)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetScreenScale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.SetScreenScale(sheetindex, scale);
+		}
+		public virtual void ResetContent()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ResetContent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.ResetContent();
+		}
+		public virtual int ImportTextDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportTextDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.ImportTextDlg();
+			return returnValue;
+		}
+		public virtual int ImportTextFile(int type, string splitstr, string filename, int maxcols)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportTextFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.ImportTextFile(type, splitstr, filename, maxcols);
+			return returnValue;
+		}
+		public virtual int ImportExcelDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportExcelDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.ImportExcelDlg();
+			return returnValue;
+		}
+		public virtual int BacthExcelDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BacthExcelDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.BacthExcelDlg();
+			return returnValue;
+		}
+		public virtual int ExportTextDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportTextDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.ExportTextDlg();
+			return returnValue;
+		}
+		public virtual int ExportHtmlFile(string filename)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportHtmlFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.ExportHtmlFile(filename);
+			return returnValue;
+		}
+		public virtual int ExportTextFile(string splitstr, string filename, int valuestyle)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportTextFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.ExportTextFile(splitstr, filename, valuestyle);
+			return returnValue;
+		}
+		public virtual int ExportExcelDlg()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportExcelDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.ExportExcelDlg();
+			return returnValue;
+		}
+		public virtual void FindDialog(int withReplaceButton)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.FindDialog(withReplaceButton);
+		}
+		public virtual void CloseFindDialog()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CloseFindDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.CloseFindDialog();
+		}
+		public virtual void SetCellImage(int col, int row, int sheet, int imageindex, int style, int halign, int valign)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.SetCellImage(col, row, sheet, imageindex, style, halign, valign);
+		}
+		public virtual int AddImage(string imagefile)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.AddImage(imagefile);
+			return returnValue;
+		}
+		public virtual void SetCellHyperLink(int col, int row, int sheet, string celltext, string url, string tip)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellHyperLink", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.SetCellHyperLink(col, row, sheet, celltext, url, tip);
+		}
+		public virtual void SetCellNote(int col, int row, int sheet, string note)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellNote", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.SetCellNote(col, row, sheet, note);
+		}
+		public virtual string GetCellNote(int col, int row, int sheet)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellNote", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			string returnValue = ocx.GetCellNote(col, row, sheet);
+			return returnValue;
+		}
+		public virtual int GetTotalSheets()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTotalSheets", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.GetTotalSheets();
+			return returnValue;
+		}
+		public virtual void SortCol(int assending, int col, int startcol, int startrow, int endCol, int endRow)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SortCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.SortCol(assending, col, startcol, startrow, endCol, endRow);
+		}
+		public virtual void SortRow(int assending, int row, int startcol, int startrow, int endCol, int endRow)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SortRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.SortRow(assending, row, startcol, startrow, endCol, endRow);
+		}
+		public virtual string GetCellHyperLink(int col, int row, int sheet)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellHyperLink", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			string returnValue = ocx.GetCellHyperLink(col, row, sheet);
+			return returnValue;
+		}
+		public virtual void ShowSheetLabel(int show, int sheet)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowSheetLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.ShowSheetLabel(show, sheet);
+		}
+		public virtual int GetSheetLabelState(int sheet)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSheetLabelState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.GetSheetLabelState(sheet);
+			return returnValue;
+		}
+		public virtual void ShowTopLabel(int show, int sheet)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowTopLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.ShowTopLabel(show, sheet);
+		}
+		public virtual int GetTopLabelState(int sheet)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTopLabelState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.GetTopLabelState(sheet);
+			return returnValue;
+		}
+		public virtual void ShowSideLabel(int show, int sheet)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowSideLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.ShowSideLabel(show, sheet);
+		}
+		public virtual int GetSideLabelState(int sheet)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSideLabelState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.GetSideLabelState(sheet);
+			return returnValue;
+		}
+		public virtual void ShowVScroll(int show, int sheet)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowVScroll", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.ShowVScroll(show, sheet);
+		}
+		public virtual int GetVScrollState(int sheet)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVScrollState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.GetVScrollState(sheet);
+			return returnValue;
+		}
+		public virtual void ShowHScroll(int show, int sheet)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowHScroll", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.ShowHScroll(show, sheet);
+		}
+		public virtual int GetHScrollState(int sheet)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHScrollState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.GetHScrollState(sheet);
+			return returnValue;
+		}
+		public virtual void ShowGridLine(int show, int sheet)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowGridLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.ShowGridLine(show, sheet);
+		}
+		public virtual int GetGridLineState(int sheet)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGridLineState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.GetGridLineState(sheet);
+			return returnValue;
+		}
+		public virtual void ShowPageBreak(int show)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowPageBreak", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.ShowPageBreak(show);
+		}
+		public virtual int GetPageBreakState()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageBreakState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.GetPageBreakState();
+			return returnValue;
+		}
+		public virtual void SetSheetLabel(int sheet, string label)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSheetLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.SetSheetLabel(sheet, label);
+		}
+		public virtual string GetSheetLabel(int sheet)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSheetLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			string returnValue = ocx.GetSheetLabel(sheet);
+			return returnValue;
+		}
+		public virtual int IsModified()
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsModified", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.IsModified();
+			return returnValue;
+		}
+		public virtual void SetDefaultRowHeight(int sheet, int type, int height)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDefaultRowHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.SetDefaultRowHeight(sheet, type, height);
+		}
+		public virtual void SetDefaultColWidth(int sheet, int type, int width)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDefaultColWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.SetDefaultColWidth(sheet, type, width);
+		}
+		public virtual void SetRowPageBreak(int row, int set)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetRowPageBreak", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.SetRowPageBreak(row, set);
+		}
+		public virtual int IsRowPageBreak(int row)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsRowPageBreak", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			int returnValue = ocx.IsRowPageBreak(row);
+			return returnValue;
+		}
+		public virtual void SetDroplistCell(int col, int row, int sheet, string list, int option)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDroplistCell", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.SetDroplistCell(col, row, sheet, list, option);
+		}
+		public virtual void SetDroplistCell2(int col, int row, int sheet, int recordset, int option)
+		{
+			if ((object)ocx == null)
+			{
+				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDroplistCell2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.SetDroplistCell2(col, row, sheet, recordset, option);
+		}
+	}
+}

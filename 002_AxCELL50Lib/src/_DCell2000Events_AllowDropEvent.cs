@@ -1,0 +1,24 @@
+namespace AxCELL50Lib
+{
+	public class _DCell2000Events_AllowDropEvent 
+	{
+		public int col1;
+		public int row1;
+		public int col2;
+		public int row2;
+		public int dropcol;
+		public int droprow;
+		public int approve;
+
+		public _DCell2000Events_AllowDropEvent(int col1, int row1, int col2, int row2, int dropcol, int droprow, int approve) 
+		{
+			this.col1 = col1;
+			this.row1 = row1;
+			this.col2 = col2;
+			this.row2 = row2;
+			this.dropcol = dropcol;
+			this.droprow = droprow;
+			this.approve = approve;
+		}
+	}
+}

@@ -1,0 +1,14 @@
+namespace AxCELL50Lib
+{
+	public class _DCell2000Events_MouseDClickEvent 
+	{
+		public int col;
+		public int row;
+
+		public _DCell2000Events_MouseDClickEvent(int col, int row) 
+		{
+			this.col = col;
+			this.row = row;
+		}
+	}
+}

@@ -1,0 +1,16 @@
+namespace AxCELL50Lib
+{
+	public class _DCell2000Events_MouseLClickEvent 
+	{
+		public int col;
+		public int row;
+		public int updn;
+
+		public _DCell2000Events_MouseLClickEvent(int col, int row, int updn) 
+		{
+			this.col = col;
+			this.row = row;
+			this.updn = updn;
+		}
+	}
+}
