@@ -4,6 +4,69 @@ namespace CELL50Lib
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed partial class _DCell2000Events_SinkHelper : _DCell2000Events
     {
+        public int m_dwCookie;
+        public _DCell2000Events_AllowEditSheetLabelEventHandler m_AllowEditSheetLabelDelegate;
+        public _DCell2000Events_ChangeCellEventHandler m_ChangeCellDelegate;
+        public _DCell2000Events_CompageExpandedEventHandler m_CompageExpandedDelegate;
+        public _DCell2000Events_ChartItemActivedEventHandler m_ChartItemActivedDelegate;
+        public _DCell2000Events_ChartSeriesActivedEventHandler m_ChartSeriesActivedDelegate;
+        public _DCell2000Events_OnBeforePrintOnePageEventHandler m_OnBeforePrintOnePageDelegate;
+        public _DCell2000Events_OnAfterPrintOnePageEventHandler m_OnAfterPrintOnePageDelegate;
+        public _DCell2000Events_CalcFuncExEventHandler m_CalcFuncExDelegate;
+        public _DCell2000Events_DroptreeItemSelectedEventHandler m_DroptreeItemSelectedDelegate;
+        public _DCell2000Events_FormulaEditEventHandler m_FormulaEditDelegate;
+        public _DCell2000Events_OnAddFloatImageEventHandler m_OnAddFloatImageDelegate;
+        public _DCell2000Events_OnDelFloatImageEventHandler m_OnDelFloatImageDelegate;
+        public _DCell2000Events_OnSelectFloatImageEventHandler m_OnSelectFloatImageDelegate;
+        public _DCell2000Events_InputCellFormulaEventHandler m_InputCellFormulaDelegate;
+        public _DCell2000Events_ChartItemSelectedEventHandler m_ChartItemSelectedDelegate;
+        public _DCell2000Events_OnCopyEventHandler m_OnCopyDelegate;
+        public _DCell2000Events_OnCutEventHandler m_OnCutDelegate;
+        public _DCell2000Events_OnPasteEventHandler m_OnPasteDelegate;
+        public _DCell2000Events_KeyDown2EventHandler m_KeyDown2Delegate;
+        public _DCell2000Events_OnCharEventHandler m_OnCharDelegate;
+        public _DCell2000Events_PagesetFinishEventHandler m_PagesetFinishDelegate;
+        public _DCell2000Events_StartExtendEventHandler m_StartExtendDelegate;
+        public _DCell2000Events_EndSizeRowEventHandler m_EndSizeRowDelegate;
+        public _DCell2000Events_EndSizeColEventHandler m_EndSizeColDelegate;
+        public _DCell2000Events_AfterPasteEventHandler m_AfterPasteDelegate;
+        public _DCell2000Events_EndExtendEventHandler m_EndExtendDelegate;
+        public _DCell2000Events_BeforeSheetChangeEventHandler m_BeforeSheetChangeDelegate;
+        public _DCell2000Events_KeyUpEventHandler m_KeyUpDelegate;
+        public _DCell2000Events_KeyDownEventHandler m_KeyDownDelegate;
+        public _DCell2000Events_DropCellSelectedEventHandler m_DropCellSelectedDelegate;
+        public _DCell2000Events_CheckCellChangedEventHandler m_CheckCellChangedDelegate;
+        public _DCell2000Events_AllowMoveEventHandler m_AllowMoveDelegate;
+        public _DCell2000Events_AllowSizeColEventHandler m_AllowSizeColDelegate;
+        public _DCell2000Events_AllowInputFormulaEventHandler m_AllowInputFormulaDelegate;
+        public _DCell2000Events_AllowEditCellEventHandler m_AllowEditCellDelegate;
+        public _DCell2000Events_AllowDelCellEventHandler m_AllowDelCellDelegate;
+        public _DCell2000Events_AllowChartGuideEventHandler m_AllowChartGuideDelegate;
+        public _DCell2000Events_LeftColChangeEventHandler m_LeftColChangeDelegate;
+        public _DCell2000Events_TopRowChangeEventHandler m_TopRowChangeDelegate;
+        public _DCell2000Events_MouseLClickEventHandler m_MouseLClickDelegate;
+        public _DCell2000Events_MouseRClickEventHandler m_MouseRClickDelegate;
+        public _DCell2000Events_MouseDClickEventHandler m_MouseDClickDelegate;
+        public _DCell2000Events_MouseMovingEventHandler m_MouseMovingDelegate;
+        public _DCell2000Events_EditFinishEventHandler m_EditFinishDelegate;
+        public _DCell2000Events_AllowSizeRowEventHandler m_AllowSizeRowDelegate;
+        public _DCell2000Events_SheetChangedEventHandler m_SheetChangedDelegate;
+        public _DCell2000Events_InputFormulaEventHandler m_InputFormulaDelegate;
+        public _DCell2000Events_SpinCellScrolledEventHandler m_SpinCellScrolledDelegate;
+        public _DCell2000Events_StartPrintDocEventHandler m_StartPrintDocDelegate;
+        public _DCell2000Events_EndPrintDocEventHandler m_EndPrintDocDelegate;
+        public _DCell2000Events_RadioCellChangedEventHandler m_RadioCellChangedDelegate;
+        public _DCell2000Events_SelChangedEventHandler m_SelChangedDelegate;
+        public _DCell2000Events_PrintFromPreviewEventHandler m_PrintFromPreviewDelegate;
+        public _DCell2000Events_MenuStartEventHandler m_MenuStartDelegate;
+        public _DCell2000Events_MenuCommandEventHandler m_MenuCommandDelegate;
+        public _DCell2000Events_QueryFuncGuideEventHandler m_QueryFuncGuideDelegate;
+        public _DCell2000Events_FuncGuideEventHandler m_FuncGuideDelegate;
+        public _DCell2000Events_CalcFuncEventHandler m_CalcFuncDelegate;
+        public _DCell2000Events_ButtonCellClickedEventHandler m_ButtonCellClickedDelegate;
+        public _DCell2000Events_AllowMergeEventHandler m_AllowMergeDelegate;
+        public _DCell2000Events_AllowDropEventHandler m_AllowDropDelegate;
+
         public void AllowEditSheetLabel(int a, ref int b)
         {
             if (m_AllowEditSheetLabelDelegate != null) { m_AllowEditSheetLabelDelegate(a, ref b); return; }

@@ -21,6 +21,10 @@ namespace CELL50Lib {
     /// user, and provides the event sinks for the event interface.
     /// </remarks>
     internal sealed partial class _DCell2000Events_EventProvider : System.IDisposable {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+
         /// <summary>
         /// Looks up the connection point and starts an empty helper list. Every add_ method calls
         /// it whenever m_ConnectionPoint is null, which is true before the first subscription and

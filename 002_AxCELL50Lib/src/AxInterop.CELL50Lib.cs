@@ -13,127 +13,127 @@ namespace AxCELL50Lib {
 
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 
-        private _DCell2000Events_AllowEditSheetLabelEventHandler _DCell2000Events_AllowEditSheetLabelEvent;
+        public event _DCell2000Events_AllowEditSheetLabelEventHandler OnAllowEditSheetLabel;
 
-        private _DCell2000Events_ChangeCellEventHandler _DCell2000Events_ChangeCellEvent;
+        public event _DCell2000Events_ChangeCellEventHandler OnChangeCell;
 
-        private _DCell2000Events_CompageExpandedEventHandler _DCell2000Events_CompageExpandedEvent;
+        public event _DCell2000Events_CompageExpandedEventHandler OnCompageExpanded;
 
-        private _DCell2000Events_ChartItemActivedEventHandler _DCell2000Events_ChartItemActivedEvent;
+        public event _DCell2000Events_ChartItemActivedEventHandler OnChartItemActived;
 
-        private _DCell2000Events_ChartSeriesActivedEventHandler _DCell2000Events_ChartSeriesActivedEvent;
+        public event _DCell2000Events_ChartSeriesActivedEventHandler OnChartSeriesActived;
 
-        private _DCell2000Events_OnBeforePrintOnePageEventHandler _DCell2000Events_OnBeforePrintOnePageEvent;
+        public event _DCell2000Events_OnBeforePrintOnePageEventHandler OnOnBeforePrintOnePage;
 
-        private System.EventHandler _DCell2000Events_CalcWndResizedEvent;
+        public event System.EventHandler OnOnAfterPrintOnePage;
 
-        private _DCell2000Events_CalcFuncExEventHandler _DCell2000Events_CalcFuncExEvent;
+        public event _DCell2000Events_CalcFuncExEventHandler OnCalcFuncEx;
 
-        private _DCell2000Events_DroptreeItemSelectedEventHandler _DCell2000Events_DroptreeItemSelectedEvent;
+        public event _DCell2000Events_DroptreeItemSelectedEventHandler OnDroptreeItemSelected;
 
-        private _DCell2000Events_FormulaEditEventHandler _DCell2000Events_FormulaEditEvent;
+        public event _DCell2000Events_FormulaEditEventHandler OnFormulaEdit;
 
-        private _DCell2000Events_OnAddFloatImageEventHandler _DCell2000Events_OnAddFloatImageEvent;
+        public event _DCell2000Events_OnAddFloatImageEventHandler OnOnAddFloatImage;
 
-        private _DCell2000Events_OnDelFloatImageEventHandler _DCell2000Events_OnDelFloatImageEvent;
+        public event _DCell2000Events_OnDelFloatImageEventHandler OnOnDelFloatImage;
 
-        private _DCell2000Events_OnSelectFloatImageEventHandler _DCell2000Events_OnSelectFloatImageEvent;
+        public event _DCell2000Events_OnSelectFloatImageEventHandler OnOnSelectFloatImage;
 
-        private _DCell2000Events_InputCellFormulaEventHandler _DCell2000Events_InputCellFormulaEvent;
+        public event _DCell2000Events_InputCellFormulaEventHandler OnInputCellFormula;
 
-        private _DCell2000Events_ChartItemSelectedEventHandler _DCell2000Events_ChartItemSelectedEvent;
+        public event _DCell2000Events_ChartItemSelectedEventHandler OnChartItemSelected;
 
-        private _DCell2000Events_OnCopyEventHandler _DCell2000Events_OnCopyEvent;
+        public event _DCell2000Events_OnCopyEventHandler OnOnCopy;
 
-        private _DCell2000Events_OnCutEventHandler _DCell2000Events_OnCutEvent;
+        public event _DCell2000Events_OnCutEventHandler OnOnCut;
 
-        private _DCell2000Events_OnPasteEventHandler _DCell2000Events_OnPasteEvent;
+        public event _DCell2000Events_OnPasteEventHandler OnOnPaste;
 
-        private _DCell2000Events_KeyDown2EventHandler _DCell2000Events_KeyDown2Event;
+        public event _DCell2000Events_KeyDown2EventHandler OnKeyDown2;
 
-        private _DCell2000Events_OnCharEventHandler _DCell2000Events_OnCharEvent;
+        public event _DCell2000Events_OnCharEventHandler OnOnChar;
 
-        private _DCell2000Events_PagesetFinishEventHandler _DCell2000Events_PagesetFinishEvent;
+        public event _DCell2000Events_PagesetFinishEventHandler OnPagesetFinish;
 
-        private _DCell2000Events_StartExtendEventHandler _DCell2000Events_StartExtendEvent;
+        public event _DCell2000Events_StartExtendEventHandler OnStartExtend;
 
-        private _DCell2000Events_EndSizeRowEventHandler _DCell2000Events_EndSizeRowEvent;
+        public event _DCell2000Events_EndSizeRowEventHandler OnEndSizeRow;
 
-        private _DCell2000Events_EndSizeColEventHandler _DCell2000Events_EndSizeColEvent;
+        public event _DCell2000Events_EndSizeColEventHandler OnEndSizeCol;
 
-        private _DCell2000Events_AfterPasteEventHandler _DCell2000Events_AfterPasteEvent;
+        public event _DCell2000Events_AfterPasteEventHandler OnAfterPaste;
 
-        private _DCell2000Events_EndExtendEventHandler _DCell2000Events_EndExtendEvent;
+        public event _DCell2000Events_EndExtendEventHandler OnEndExtend;
 
-        private _DCell2000Events_BeforeSheetChangeEventHandler _DCell2000Events_BeforeSheetChangeEvent;
+        public event _DCell2000Events_BeforeSheetChangeEventHandler OnBeforeSheetChange;
 
-        private _DCell2000Events_KeyUpEventHandler _DCell2000Events_KeyUpEvent;
+        public event _DCell2000Events_KeyUpEventHandler OnKeyUpEvent;
 
-        private _DCell2000Events_KeyDownEventHandler _DCell2000Events_KeyDownEvent;
+        public event _DCell2000Events_KeyDownEventHandler OnKeyDownEvent;
 
-        private _DCell2000Events_DropCellSelectedEventHandler _DCell2000Events_DropCellSelectedEvent;
+        public event _DCell2000Events_DropCellSelectedEventHandler OnDropCellSelected;
 
-        private _DCell2000Events_CheckCellChangedEventHandler _DCell2000Events_CheckCellChangedEvent;
+        public event _DCell2000Events_CheckCellChangedEventHandler OnCheckCellChanged;
 
-        private _DCell2000Events_AllowMoveEventHandler _DCell2000Events_AllowMoveEvent;
+        public event _DCell2000Events_AllowMoveEventHandler OnAllowMove;
 
-        private _DCell2000Events_AllowSizeColEventHandler _DCell2000Events_AllowSizeColEvent;
+        public event _DCell2000Events_AllowSizeColEventHandler OnAllowSizeCol;
 
-        private _DCell2000Events_AllowInputFormulaEventHandler _DCell2000Events_AllowInputFormulaEvent;
+        public event _DCell2000Events_AllowInputFormulaEventHandler OnAllowInputFormula;
 
-        private _DCell2000Events_AllowEditCellEventHandler _DCell2000Events_AllowEditCellEvent;
+        public event _DCell2000Events_AllowEditCellEventHandler OnAllowEditCell;
 
-        private _DCell2000Events_AllowDelCellEventHandler _DCell2000Events_AllowDelCellEvent;
+        public event _DCell2000Events_AllowDelCellEventHandler OnAllowDelCell;
 
-        private _DCell2000Events_AllowChartGuideEventHandler _DCell2000Events_AllowChartGuideEvent;
+        public event _DCell2000Events_AllowChartGuideEventHandler OnAllowChartGuide;
 
-        private _DCell2000Events_LeftColChangeEventHandler _DCell2000Events_LeftColChangeEvent;
+        public event _DCell2000Events_LeftColChangeEventHandler OnLeftColChange;
 
-        private _DCell2000Events_TopRowChangeEventHandler _DCell2000Events_TopRowChangeEvent;
+        public event _DCell2000Events_TopRowChangeEventHandler OnTopRowChange;
 
-        private _DCell2000Events_MouseLClickEventHandler _DCell2000Events_MouseLClickEvent;
+        public event _DCell2000Events_MouseLClickEventHandler OnMouseLClick;
 
-        private _DCell2000Events_MouseRClickEventHandler _DCell2000Events_MouseRClickEvent;
+        public event _DCell2000Events_MouseRClickEventHandler OnMouseRClick;
 
-        private _DCell2000Events_MouseDClickEventHandler _DCell2000Events_MouseDClickEvent;
+        public event _DCell2000Events_MouseDClickEventHandler OnMouseDClick;
 
-        private _DCell2000Events_MouseMovingEventHandler _DCell2000Events_MouseMovingEvent;
+        public event _DCell2000Events_MouseMovingEventHandler OnMouseMoving;
 
-        private _DCell2000Events_EditFinishEventHandler _DCell2000Events_EditFinishEvent;
+        public event _DCell2000Events_EditFinishEventHandler OnEditFinish;
 
-        private _DCell2000Events_AllowSizeRowEventHandler _DCell2000Events_AllowSizeRowEvent;
+        public event _DCell2000Events_AllowSizeRowEventHandler OnAllowSizeRow;
 
-        private _DCell2000Events_SheetChangedEventHandler _DCell2000Events_SheetChangedEvent;
+        public event _DCell2000Events_SheetChangedEventHandler OnSheetChanged;
 
-        private _DCell2000Events_InputFormulaEventHandler _DCell2000Events_InputFormulaEvent;
+        public event _DCell2000Events_InputFormulaEventHandler OnInputFormula;
 
-        private _DCell2000Events_SpinCellScrolledEventHandler _DCell2000Events_SpinCellScrolledEvent;
+        public event _DCell2000Events_SpinCellScrolledEventHandler OnSpinCellScrolled;
 
-        private _DCell2000Events_StartPrintDocEventHandler _DCell2000Events_StartPrintDocEvent;
+        public event _DCell2000Events_StartPrintDocEventHandler OnStartPrintDoc;
 
-        private _DCell2000Events_EndPrintDocEventHandler _DCell2000Events_EndPrintDocEvent;
+        public event _DCell2000Events_EndPrintDocEventHandler OnEndPrintDoc;
 
-        private _DCell2000Events_RadioCellChangedEventHandler _DCell2000Events_RadioCellChangedEvent;
+        public event _DCell2000Events_RadioCellChangedEventHandler OnRadioCellChanged;
 
-        private _DCell2000Events_SelChangedEventHandler _DCell2000Events_SelChangedEvent;
+        public event _DCell2000Events_SelChangedEventHandler OnSelChanged;
 
-        private _DCell2000Events_PrintFromPreviewEventHandler _DCell2000Events_PrintFromPreviewEvent;
+        public event _DCell2000Events_PrintFromPreviewEventHandler OnPrintFromPreview;
 
-        private _DCell2000Events_MenuStartEventHandler _DCell2000Events_MenuStartEvent;
+        public event _DCell2000Events_MenuStartEventHandler OnMenuStart;
 
-        private _DCell2000Events_MenuCommandEventHandler _DCell2000Events_MenuCommandEvent;
+        public event _DCell2000Events_MenuCommandEventHandler OnMenuCommand;
 
-        private _DCell2000Events_QueryFuncGuideEventHandler _DCell2000Events_QueryFuncGuideEvent;
+        public event _DCell2000Events_QueryFuncGuideEventHandler OnQueryFuncGuide;
 
-        private _DCell2000Events_FuncGuideEventHandler _DCell2000Events_FuncGuideEvent;
+        public event _DCell2000Events_FuncGuideEventHandler OnFuncGuide;
 
-        private _DCell2000Events_CalcFuncEventHandler _DCell2000Events_CalcFuncEvent;
+        public event _DCell2000Events_CalcFuncEventHandler OnCalcFunc;
 
-        private _DCell2000Events_ButtonCellClickedEventHandler _DCell2000Events_ButtonCellClickedEvent;
+        public event _DCell2000Events_ButtonCellClickedEventHandler OnButtonCellClicked;
 
-        private _DCell2000Events_AllowMergeEventHandler _DCell2000Events_AllowMergeEvent;
+        public event _DCell2000Events_AllowMergeEventHandler OnAllowMerge;
 
-        private _DCell2000Events_AllowDropEventHandler _DCell2000Events_AllowDropEvent;
+        public event _DCell2000Events_AllowDropEventHandler OnAllowDropEvent;
         
         public AxCell() : 
                 base("01e85c96-0576-423c-aa35-4de078412088") {
