@@ -1,0 +1,28 @@
+/*
+ * Holds one person's balance over a span of dates, as the individual account's query works it out:
+ * the personal part, paid less due. Its property only stores and returns its field.
+ */
+using System;
+
+namespace ZALVIZA.Model
+{
+    /// <summary>
+    /// 余额对像
+    /// </summary>
+    [Serializable]
+    public class Blance
+    {
+        public Blance() { }
+        #region Model
+        private decimal _personnal = 0;
+        /// <summary>
+        /// 个人部分余额
+        /// </summary>
+        public decimal Personnal
+        {
+            set { _personnal = value; }
+            get { return _personnal; }
+        }
+        #endregion Model
+    }
+}
