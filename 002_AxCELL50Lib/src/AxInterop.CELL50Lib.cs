@@ -3,7 +3,7 @@
 namespace AxCELL50Lib {
     
     
-    [System.ComponentModel.DefaultEvent("DropCellSelected")]
+    [System.ComponentModel.DefaultEvent("OnDropCellSelected")]
     [System.ComponentModel.DesignTimeVisible(true)]
     [System.Windows.Forms.AxHost.ClsidAttribute("{01e85c96-0576-423c-aa35-4de078412088}")]
     public partial class AxCell : System.Windows.Forms.AxHost {
