@@ -56,6 +56,17 @@ namespace Tests
         }
 
         [Fact]
+        public void AccrualCountsOnlyTheRequestedDates()
+        {
+            Rate("2019-01-01", "2020-12-31", 3.65m);
+            Rate("2021-01-01", "2021-12-31", 3.65m);
+            Row("110101200001010011", "2019-07-01", 1000);
+
+            // 1000 × 181 days (2020-01-01 to 2020-06-30) × 3.65 / 100 / 366
+            Assert.Equal(18.05m, Calculation.Accrual("110101200001010011", new DateTime(2020, 1, 1), new DateTime(2020, 6, 30)));
+        }
+
+        [Fact]
         public void AQuoteInTheIdentityFindsItsOwnRows()
         {
             Rate("2021-01-01", "2021-12-31", 3.65m);

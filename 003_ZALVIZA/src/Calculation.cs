@@ -36,13 +36,17 @@ namespace ZALVIZA
             DataTable dt_Time = new DataTable();
             dt_Time.Columns.Add("AccrualDate", typeof(DateTime));
 
+            //只取 StartTime 至 EndTime 之间的事件
             foreach (DataRow dr_personAmount in ds_personAmount.Tables[0].Rows)
-                dt_Time.Rows.Add(DateTime.Parse(dr_personAmount["AccurrenceDate"].ToString()));
+                if (DateTime.Parse(dr_personAmount["AccurrenceDate"].ToString()) >= StartTime && DateTime.Parse(dr_personAmount["AccurrenceDate"].ToString()) <= EndTime)
+                    dt_Time.Rows.Add(DateTime.Parse(dr_personAmount["AccurrenceDate"].ToString()));
 
             foreach (DataRow dr_rateInfo in ds_rateInfo.Tables[0].Rows)
             {
-                dt_Time.Rows.Add(dr_rateInfo["StartTime"]);
-                dt_Time.Rows.Add(dr_rateInfo["EndTime"]);
+                if (DateTime.Parse(dr_rateInfo["StartTime"].ToString()) >= StartTime && DateTime.Parse(dr_rateInfo["StartTime"].ToString()) <= EndTime)
+                    dt_Time.Rows.Add(dr_rateInfo["StartTime"]);
+                if (DateTime.Parse(dr_rateInfo["EndTime"].ToString()) >= StartTime && DateTime.Parse(dr_rateInfo["EndTime"].ToString()) <= EndTime)
+                    dt_Time.Rows.Add(dr_rateInfo["EndTime"]);
             }
 
             dt_Time.Rows.Add(StartTime);
@@ -59,7 +63,7 @@ namespace ZALVIZA
             decimal Accrual = 0;
             decimal AccrualException = 0;
 
-            for (int i = 0; i <= dt_Temp.Rows.Count - 2; i++)
+            for (int i = 0; i <= dt_Temp.Rows.Count - 1; i++)
             {
                 AccrualException = 0;
                 AccrualException = 0;
