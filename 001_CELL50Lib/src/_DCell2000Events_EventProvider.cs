@@ -5,8 +5,8 @@
  * sink helpers. Every add_ method advises a new helper that carries a single delegate plus the
  * cookie returned by Advise. Every remove_ method finds the first helper holding an equal
  * delegate, drops it and unadvises its cookie. Because one list and one connection point serve all
- * events, the connection point is released only when the last helper of any event is removed, and
- * the next add_ starts over through Init.
+ * events, the connection point is released when the last helper of any event is removed, or by
+ * Dispose, which unadvises every helper left, and the next add_ starts over through Init.
  */
 using System;
 using System.Collections;
@@ -47,8 +47,9 @@ namespace CELL50Lib {
             m_ConnectionPointContainer.FindConnectionPoint(
                 ref tempEventsGuid, out tempConnectionPoint);
             // The connection point and the list are set together here and cleared together in the
-            // remove_ methods. That keeps the null check on m_ConnectionPoint in the add_ methods
-            // and the null check on m_aEventSinkHelpers in the remove_ methods in agreement.
+            // remove_ methods and Dispose. That keeps the null check on m_ConnectionPoint in the
+            // add_ methods and the null check on m_aEventSinkHelpers in the remove_ methods in
+            // agreement.
             m_ConnectionPoint = tempConnectionPoint;
             // The list holds one helper per successful Advise, across every event this class
             // handles. Its Count is what the remove_ methods test to decide when the connection
@@ -2928,10 +2929,19 @@ namespace CELL50Lib {
         }
 
 		/// <summary>
-		/// Only suppresses finalization of this instance. Cookies still advised stay with the COM
-		/// source and are dropped only through the remove_ methods.
+		/// Unadvises every cookie still advised, releases the connection point and suppresses
+		/// finalization of this instance. A later add_ starts over through Init.
 		/// </summary>
 		public void Dispose() {
+			lock (this) {
+				if (m_ConnectionPoint != null) {
+					foreach (_DCell2000Events_SinkHelper sinkHelper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					m_aEventSinkHelpers = null;
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
     }
