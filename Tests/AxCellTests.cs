@@ -51,7 +51,7 @@ namespace Tests
             var property = Assert.Throws<AxHost.InvalidActiveXStateException>(() => cell.Border);
             Assert.Contains("Border", property.ToString());
         }
-    
+
         [Fact]
         public void DisposeUnadvisesTheHandlersStillSubscribed()
         {

@@ -6,6 +6,7 @@
  */
 using System;
 using System.Data;
+using System.Globalization;
 
 using ZALVIZA.DBUtility;
 
@@ -36,26 +37,23 @@ namespace ZALVIZA
             DataTable dt_Time = new DataTable();
             dt_Time.Columns.Add("AccrualDate", typeof(DateTime));
 
-            //只取 StartTime 至 EndTime 之间的事件
             foreach (DataRow dr_personAmount in ds_personAmount.Tables[0].Rows)
-                if (DateTime.Parse(dr_personAmount["AccurrenceDate"].ToString()) >= StartTime && DateTime.Parse(dr_personAmount["AccurrenceDate"].ToString()) <= EndTime)
-                    dt_Time.Rows.Add(DateTime.Parse(dr_personAmount["AccurrenceDate"].ToString()));
+                dt_Time.Rows.Add(DateTime.Parse(dr_personAmount["AccurrenceDate"].ToString()));
 
             foreach (DataRow dr_rateInfo in ds_rateInfo.Tables[0].Rows)
             {
-                if (DateTime.Parse(dr_rateInfo["StartTime"].ToString()) >= StartTime && DateTime.Parse(dr_rateInfo["StartTime"].ToString()) <= EndTime)
-                    dt_Time.Rows.Add(dr_rateInfo["StartTime"]);
-                if (DateTime.Parse(dr_rateInfo["EndTime"].ToString()) >= StartTime && DateTime.Parse(dr_rateInfo["EndTime"].ToString()) <= EndTime)
-                    dt_Time.Rows.Add(dr_rateInfo["EndTime"]);
+                dt_Time.Rows.Add(dr_rateInfo["StartTime"]);
+                dt_Time.Rows.Add(dr_rateInfo["EndTime"]);
             }
 
             dt_Time.Rows.Add(StartTime);
             dt_Time.Rows.Add(EndTime);
 
-            //时间升序排列
+            //时间升序排列, 只取 StartTime 至 EndTime 之间的事件
             DataTable dt_Temp = dt_Time.Copy();
             DataView dView = dt_Time.DefaultView;
             dView.Sort = "AccrualDate";
+            dView.RowFilter = "AccrualDate >= #" + StartTime.ToString("o", CultureInfo.InvariantCulture) + "# and AccrualDate <= #" + EndTime.ToString("o", CultureInfo.InvariantCulture) + "#";
             dt_Temp = dView.ToTable();
 
 
