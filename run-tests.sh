@@ -22,7 +22,7 @@ WHERE NOT EXISTS (SELECT FROM pg_roles WHERE rolname = 'zalviza')\gexec
 DROP DATABASE IF EXISTS zalviza_test;
 CREATE DATABASE zalviza_test OWNER zalviza;
 SQL
-PGPASSWORD=zalviza psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U zalviza -d zalviza_test -f 003_ZALVIZA/sql/schema.sql
+PGPASSWORD=zalviza psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U zalviza -d zalviza_test -f ZALVIZA/sql/schema.sql
 
 dotnet build ZALVIZA.sln
 xvfb-run -a dotnet test ZALVIZA.sln --no-build
