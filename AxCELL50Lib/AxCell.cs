@@ -1,637 +1,722 @@
-using System.Windows.Forms;
+#pragma warning disable 1591
 
-namespace AxCELL50Lib
-{
-    public partial class AxCell : AxHost
-    {
-        public virtual void SetCheckCell(int col, int row, int sheet, string text, int option)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("SetCheckCell", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.SetCheckCell(col, row, sheet, text, option);
-        }
-
-        public virtual void SetSpinCell(int col, int row, int sheet, double min, double max, double step)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("SetSpinCell", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.SetSpinCell(col, row, sheet, min, max, step);
-        }
-
-        public virtual void SetDropwndCell(int col, int row, int sheet, int recordset, int keycol, int option)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("SetDropwndCell", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.SetDropwndCell(col, row, sheet, recordset, keycol, option);
-        }
-
-        public virtual void SetNormalCell(int col, int row, int sheet)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("SetNormalCell", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.SetNormalCell(col, row, sheet);
-        }
-
-        public virtual int GetCellType(int col, int row, int sheet)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("GetCellType", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.GetCellType(col, row, sheet);
-        }
-
-        public virtual void SetBarCodeCell(int col, int row, int sheet, int codetype, string codetext, int top, int left, int bottom, int right)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("SetBarCodeCell", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.SetBarCodeCell(col, row, sheet, codetype, codetext, top, left, bottom, right);
-        }
-
-        public virtual int RSDefCellSet(string name, string filename, string rangestr)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("RSDefCellSet", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.RSDefCellSet(name, filename, rangestr);
-        }
-
-        public virtual int RSDefDBSet(string name, string connectstr, string sqlstr)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("RSDefDBSet", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.RSDefDBSet(name, connectstr, sqlstr);
-        }
-
-        public virtual void RSDeleteSet(int rssetindex)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("RSDeleteSet", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.RSDeleteSet(rssetindex);
-        }
-
-        public virtual int RSLinkSet(int col, int row, int sheet, int rssetindex, int linktype, int cols, int rows, int option)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("RSLinkSet", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.RSLinkSet(col, row, sheet, rssetindex, linktype, cols, rows, option);
-        }
-
-        public virtual void RSAccess(int col, int row, int sheet, int action)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("RSAccess", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.RSAccess(col, row, sheet, action);
-        }
-
-        public virtual int RSGetSetIndex(string rssetname)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("RSGetSetIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.RSGetSetIndex(rssetname);
-        }
-
-        public virtual void RSDelLink(int col, int row, int sheet)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("RSDelLink", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.RSDelLink(col, row, sheet);
-        }
-
-        public virtual void ChartGuide(int col1, int row1, int col2, int row2)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("ChartGuide", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.ChartGuide(col1, row1, col2, row2);
-        }
-
-        public virtual void SetChartCell(int col, int row, int sheet, int datac1, int datar1, int datac2, int datar2, int axisdatadir)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("SetChartCell", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.SetChartCell(col, row, sheet, datac1, datar1, datac2, datar2, axisdatadir);
-        }
-
-        public virtual void SetChartAxisDir(int col, int row, int sheet, int dir)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("SetChartAxisDir", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.SetChartAxisDir(col, row, sheet, dir);
-        }
-
-        public virtual int GetChartAxisDir(int col, int row, int sheet)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("GetChartAxisDir", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.GetChartAxisDir(col, row, sheet);
-        }
-
-        public virtual void SetChartGeneralData(int col, int row, int sheet, int chartType, int xAxisAttr, string title, string foot, string yAxisTitle)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("SetChartGeneralData", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.SetChartGeneralData(col, row, sheet, chartType, xAxisAttr, title, foot, yAxisTitle);
-        }
-
-        public virtual int GetChartDataRange(int col, int row, int sheet, ref int col1, ref int row1, ref int col2, ref int row2)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("GetChartDataRange", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.GetChartDataRange(col, row, sheet, ref col1, ref row1, ref col2, ref row2);
-        }
-
-        public virtual int DefineFunctions(string deftext)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("DefineFunctions", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.DefineFunctions(deftext);
-        }
-
-        public virtual void SetFuncGuide(string guidestr, int cursorpos)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("SetFuncGuide", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.SetFuncGuide(guidestr, cursorpos);
-        }
-
-        public virtual void SetFuncResult(double floatvalue, string strValue, int type)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("SetFuncResult", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.SetFuncResult(floatvalue, strValue, type);
-        }
-
-        public virtual string GetFuncStringPara(int index, ref int isdefault)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("GetFuncStringPara", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.GetFuncStringPara(index, ref isdefault);
-        }
-
-        public virtual double GetFuncDoublePara(int index, ref int isdefault)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("GetFuncDoublePara", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.GetFuncDoublePara(index, ref isdefault);
-        }
-
-        public virtual int MovePrev()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("MovePrev", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.MovePrev();
-        }
-
-        public virtual int MoveNext()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("MoveNext", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.MoveNext();
-        }
-
-        public virtual int GetFieldCount()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("GetFieldCount", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.GetFieldCount();
-        }
-
-        public virtual string GetFieldName(int fieldindex)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("GetFieldName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.GetFieldName(fieldindex);
-        }
-
-        public virtual bool IsEOF()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("IsEOF", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.IsEOF();
-        }
-
-        public virtual bool IsBOF()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("IsBOF", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.IsBOF();
-        }
-
-        public virtual void Redo()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("Redo", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.Redo();
-        }
-
-        public virtual void DiscardUndo()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("DiscardUndo", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.DiscardUndo();
-        }
-
-        public virtual int GetUndoState()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("GetUndoState", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.GetUndoState();
-        }
-
-        public virtual int GetRedoState()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("GetRedoState", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.GetRedoState();
-        }
-
-        public virtual void EnableUndo(int enableUndo)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("EnableUndo", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.EnableUndo(enableUndo);
-        }
-
-        public virtual int Login(string username, string productid, string password)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("Login", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.Login(username, productid, password);
-        }
-
-        public virtual void SetDefaultFont(int font, int size)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("SetDefaultFont", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.SetDefaultFont(font, size);
-        }
-
-        public virtual void ReDraw()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("ReDraw", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.ReDraw();
-        }
-
-        public virtual string GetFontName(int fontindex)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("GetFontName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.GetFontName(fontindex);
-        }
-
-        public virtual int FindFontIndex(string name, int @add)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("FindFontIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.FindFontIndex(name, @add);
-        }
-
-        public virtual int GetColor(int colorindex)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("GetColor", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.GetColor(colorindex);
-        }
-
-        public virtual int FindColorIndex(int color, int @add)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("FindColorIndex", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.FindColorIndex(color, @add);
-        }
-
-        public virtual void AddPopMenu(int id, string text, int flags)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("AddPopMenu", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.AddPopMenu(id, text, flags);
-        }
-
-        public virtual int OpenDatabase(string connectstr)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("OpenDatabase", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.OpenDatabase(connectstr);
-        }
+namespace AxCELL50Lib {
+    
+    
+    [System.ComponentModel.DefaultEvent("OnDropCellSelected")]
+    [System.ComponentModel.DesignTimeVisible(true)]
+    [System.Windows.Forms.AxHost.ClsidAttribute("{01e85c96-0576-423c-aa35-4de078412088}")]
+    public partial class AxCell : System.Windows.Forms.AxHost {
+        private CELL50Lib._DCell2000 ocx;
 
-        public virtual string GetTables()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("GetTables", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.GetTables();
-        }
+        private AxCellEventMulticaster eventMulticaster;
 
-        public virtual string GetTableFields(string tablename)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("GetTableFields", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.GetTableFields(tablename);
-        }
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 
-        public virtual int OpenRowset(string sqlstr, int type, int option)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("OpenRowset", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.OpenRowset(sqlstr, type, option);
-        }
+        public event _DCell2000Events_AllowEditSheetLabelEventHandler OnAllowEditSheetLabel;
 
-        public virtual int MoveFirst()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("MoveFirst", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.MoveFirst();
-        }
+        public event _DCell2000Events_ChangeCellEventHandler OnChangeCell;
 
-        public virtual int MoveLast()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("MoveLast", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.MoveLast();
-        }
+        public event _DCell2000Events_CompageExpandedEventHandler OnCompageExpanded;
 
-        public virtual int GetFieldDataType(int fieldindex)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("GetFieldDataType", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.GetFieldDataType(fieldindex);
-        }
+        public event _DCell2000Events_ChartItemActivedEventHandler OnChartItemActived;
 
-        public virtual double GetFieldFloat(int fieldindex)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("GetFieldFloat", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.GetFieldFloat(fieldindex);
-        }
+        public event _DCell2000Events_ChartSeriesActivedEventHandler OnChartSeriesActived;
 
-        public virtual string GetFieldString(int fieldindex)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("GetFieldString", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.GetFieldString(fieldindex);
-        }
+        public event _DCell2000Events_OnBeforePrintOnePageEventHandler OnOnBeforePrintOnePage;
 
-        public virtual int SetFieldFloat(int fieldindex, double value)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("SetFieldFloat", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.SetFieldFloat(fieldindex, value);
-        }
+        public event System.EventHandler OnOnAfterPrintOnePage;
 
-        public virtual int SetFieldString(int fieldindex, string @string)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("SetFieldString", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.SetFieldString(fieldindex, @string);
-        }
+        public event _DCell2000Events_CalcFuncExEventHandler OnCalcFuncEx;
 
-        public virtual int AddRecord()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("AddRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.AddRecord();
-        }
+        public event _DCell2000Events_DroptreeItemSelectedEventHandler OnDroptreeItemSelected;
 
-        public virtual int DeleteRecord()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("DeleteRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.DeleteRecord();
-        }
+        public event _DCell2000Events_FormulaEditEventHandler OnFormulaEdit;
 
-        public virtual int Commit()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("Commit", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.Commit();
-        }
+        public event _DCell2000Events_OnAddFloatImageEventHandler OnOnAddFloatImage;
 
-        public virtual void CloseDatabase()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("CloseDatabase", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.CloseDatabase();
-        }
+        public event _DCell2000Events_OnDelFloatImageEventHandler OnOnDelFloatImage;
 
-        public virtual void CloseRowset()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("CloseRowset", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.CloseRowset();
-        }
+        public event _DCell2000Events_OnSelectFloatImageEventHandler OnOnSelectFloatImage;
 
-        public virtual void Localize(string language)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("Localize", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.Localize(language);
-        }
+        public event _DCell2000Events_InputCellFormulaEventHandler OnInputCellFormula;
 
-        public virtual void SetButtonCell(int col, int row, int sheet, string btntext, int action, string strpara, int option)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("SetButtonCell", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.SetButtonCell(col, row, sheet, btntext, action, strpara, option);
-        }
+        public event _DCell2000Events_ChartItemSelectedEventHandler OnChartItemSelected;
 
-        public virtual void SetRadioCell(int col, int row, int sheet, string list)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("SetRadioCell", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.SetRadioCell(col, row, sheet, list);
-        }
+        public event _DCell2000Events_OnCopyEventHandler OnOnCopy;
 
-        public virtual void UnmergeCells(int col1, int row1, int col2, int row2)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("UnmergeCells", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.UnmergeCells(col1, row1, col2, row2);
-        }
+        public event _DCell2000Events_OnCutEventHandler OnOnCut;
 
-        public virtual int GetMergeRange(int col, int row, ref int startcol, ref int startrow, ref int endCol, ref int endRow)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("GetMergeRange", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.GetMergeRange(col, row, ref startcol, ref startrow, ref endCol, ref endRow);
-        }
+        public event _DCell2000Events_OnPasteEventHandler OnOnPaste;
 
-        public virtual string GetOcxFileName()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("GetOcxFileName", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.GetOcxFileName();
-        }
+        public event _DCell2000Events_KeyDown2EventHandler OnKeyDown2;
 
-        public virtual int ImportExcelFile(string filename)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("ImportExcelFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.ImportExcelFile(filename);
-        }
+        public event _DCell2000Events_OnCharEventHandler OnOnChar;
 
-        public virtual int ExportExcelFile(string filename)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("ExportExcelFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.ExportExcelFile(filename);
-        }
+        public event _DCell2000Events_PagesetFinishEventHandler OnPagesetFinish;
 
-        public virtual int OpenFile(string filename, string password)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("OpenFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.OpenFile(filename, password);
-        }
+        public event _DCell2000Events_StartExtendEventHandler OnStartExtend;
 
-        public virtual int SaveFile(string filename, int closefile)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("SaveFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.SaveFile(filename, closefile);
-        }
+        public event _DCell2000Events_EndSizeRowEventHandler OnEndSizeRow;
 
-        public virtual void PrintSheet(int withdlg, int valuesheet)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("PrintSheet", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.PrintSheet(withdlg, valuesheet);
-        }
+        public event _DCell2000Events_EndSizeColEventHandler OnEndSizeCol;
 
-        public virtual void PrintPreview(int pageset, int valuesheet)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("PrintPreview", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.PrintPreview(pageset, valuesheet);
-        }
+        public event _DCell2000Events_AfterPasteEventHandler OnAfterPaste;
 
-        public virtual void PrintPageSetup()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("PrintPageSetup", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.PrintPageSetup();
-        }
+        public event _DCell2000Events_EndExtendEventHandler OnEndExtend;
 
-        public virtual int PrintSetPaper(int papersize)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("PrintSetPaper", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.PrintSetPaper(papersize);
-        }
+        public event _DCell2000Events_BeforeSheetChangeEventHandler OnBeforeSheetChange;
 
-        public virtual int PrintGetPaper()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("PrintGetPaper", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.PrintGetPaper();
-        }
+        public event _DCell2000Events_KeyUpEventHandler OnKeyUpEvent;
 
-        public virtual void PrintSetScale(double scale)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("PrintSetScale", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.PrintSetScale(scale);
-        }
+        public event _DCell2000Events_KeyDownEventHandler OnKeyDownEvent;
 
-        public virtual double PrintGetScale()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("PrintGetScale", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.PrintGetScale();
-        }
+        public event _DCell2000Events_DropCellSelectedEventHandler OnDropCellSelected;
 
-        public virtual void PrintSetOrient(int orient)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("PrintSetOrient", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.PrintSetOrient(orient);
-        }
+        public event _DCell2000Events_CheckCellChangedEventHandler OnCheckCellChanged;
 
-        public virtual int PrintGetOrient()
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("PrintGetOrient", AxHost.ActiveXInvokeKind.MethodInvoke);
-            return ocx.PrintGetOrient();
-        }
+        public event _DCell2000Events_AllowMoveEventHandler OnAllowMove;
 
-        public virtual void PrintSetHead(string left, string mid, string right)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("PrintSetHead", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.PrintSetHead(left, mid, right);
-        }
+        public event _DCell2000Events_AllowSizeColEventHandler OnAllowSizeCol;
 
-        public virtual void PrintSetFoot(string left, string mid, string right)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("PrintSetFoot", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.PrintSetFoot(left, mid, right);
-        }
+        public event _DCell2000Events_AllowInputFormulaEventHandler OnAllowInputFormula;
 
-        public virtual void SetPrinter(string printername)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("SetPrinter", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.SetPrinter(printername);
-        }
+        public event _DCell2000Events_AllowEditCellEventHandler OnAllowEditCell;
 
-        public virtual void PrintRange(int col1, int row1, int col2, int row2)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("PrintRange", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.PrintRange(col1, row1, col2, row2);
-        }
+        public event _DCell2000Events_AllowDelCellEventHandler OnAllowDelCell;
 
-        public virtual void PrintSetAlign(int horiz, int vert)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("PrintSetAlign", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.PrintSetAlign(horiz, vert);
-        }
+        public event _DCell2000Events_AllowChartGuideEventHandler OnAllowChartGuide;
 
-        public virtual void PrintSetHeaderFont(int font, int size, int style, int color)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("PrintSetHeaderFont", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.PrintSetHeaderFont(font, size, style, color);
-        }
+        public event _DCell2000Events_LeftColChangeEventHandler OnLeftColChange;
 
-        public virtual void PrintSetMargin(int top, int left, int bottom, int right)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("PrintSetMargin", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.PrintSetMargin(top, left, bottom, right);
-        }
+        public event _DCell2000Events_TopRowChangeEventHandler OnTopRowChange;
 
-        public virtual void PrintSetTopTitle(int startrow, int endRow)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("PrintSetTopTitle", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.PrintSetTopTitle(startrow, endRow);
-        }
+        public event _DCell2000Events_MouseLClickEventHandler OnMouseLClick;
 
-        public virtual void PrintSetBottomTitle(int startrow, int endRow)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("PrintSetBottomTitle", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.PrintSetBottomTitle(startrow, endRow);
-        }
+        public event _DCell2000Events_MouseRClickEventHandler OnMouseRClick;
 
-        public virtual void PrintSetLeftTitle(int startcol, int endCol)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("PrintSetLeftTitle", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.PrintSetLeftTitle(startcol, endCol);
-        }
+        public event _DCell2000Events_MouseDClickEventHandler OnMouseDClick;
 
-        public virtual void PrintSetRightTitle(int startcol, int endCol)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("PrintSetRightTitle", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.PrintSetRightTitle(startcol, endCol);
-        }
+        public event _DCell2000Events_MouseMovingEventHandler OnMouseMoving;
 
-        public virtual void PrintLabel(int toplabel, int sidelabel)
-        {
-            if (ocx == null)
-                throw new AxHost.InvalidActiveXStateException("PrintLabel", AxHost.ActiveXInvokeKind.MethodInvoke);
-            ocx.PrintLabel(toplabel, sidelabel);
+        public event _DCell2000Events_EditFinishEventHandler OnEditFinish;
+
+        public event _DCell2000Events_AllowSizeRowEventHandler OnAllowSizeRow;
+
+        public event _DCell2000Events_SheetChangedEventHandler OnSheetChanged;
+
+        public event _DCell2000Events_InputFormulaEventHandler OnInputFormula;
+
+        public event _DCell2000Events_SpinCellScrolledEventHandler OnSpinCellScrolled;
+
+        public event _DCell2000Events_StartPrintDocEventHandler OnStartPrintDoc;
+
+        public event _DCell2000Events_EndPrintDocEventHandler OnEndPrintDoc;
+
+        public event _DCell2000Events_RadioCellChangedEventHandler OnRadioCellChanged;
+
+        public event _DCell2000Events_SelChangedEventHandler OnSelChanged;
+
+        public event _DCell2000Events_PrintFromPreviewEventHandler OnPrintFromPreview;
+
+        public event _DCell2000Events_MenuStartEventHandler OnMenuStart;
+
+        public event _DCell2000Events_MenuCommandEventHandler OnMenuCommand;
+
+        public event _DCell2000Events_QueryFuncGuideEventHandler OnQueryFuncGuide;
+
+        public event _DCell2000Events_FuncGuideEventHandler OnFuncGuide;
+
+        public event _DCell2000Events_CalcFuncEventHandler OnCalcFunc;
+
+        public event _DCell2000Events_ButtonCellClickedEventHandler OnButtonCellClicked;
+
+        public event _DCell2000Events_AllowMergeEventHandler OnAllowMerge;
+
+        public event _DCell2000Events_AllowDropEventHandler OnAllowDropEvent;
+        
+        public AxCell() : 
+                base("01e85c96-0576-423c-aa35-4de078412088") {
+            SetAboutBoxDelegate(new System.Windows.Forms.AxHost.AboutBoxDelegate(AboutBox));
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual int Border {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Border", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Border;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Border", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.Border = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual bool AllowDragdrop {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowDragdrop", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowDragdrop;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowDragdrop", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowDragdrop = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        public virtual bool WorkbookReadonly {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WorkbookReadonly", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.WorkbookReadonly;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WorkbookReadonly", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.WorkbookReadonly = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        public virtual int Mergecell {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Mergecell", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Mergecell;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Mergecell", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.Mergecell = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        public virtual bool ShowCellTip {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowCellTip", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ShowCellTip;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowCellTip", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ShowCellTip = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        public virtual int NumCellColor {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("NumCellColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.NumCellColor;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("NumCellColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.NumCellColor = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        public virtual int StrCellColor {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StrCellColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.StrCellColor;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("StrCellColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.StrCellColor = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        public virtual int FormulaCellColor {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FormulaCellColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.FormulaCellColor;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FormulaCellColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.FormulaCellColor = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        public virtual int RdonlyCellColor {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RdonlyCellColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.RdonlyCellColor;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RdonlyCellColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.RdonlyCellColor = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        public virtual int WndBkColor {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WndBkColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.WndBkColor;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WndBkColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.WndBkColor = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        public virtual int SelectedCellColor {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelectedCellColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.SelectedCellColor;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SelectedCellColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.SelectedCellColor = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        public virtual bool CalcManaually {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CalcManaually", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.CalcManaually;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CalcManaually", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.CalcManaually = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        public virtual bool ProtectFormula {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ProtectFormula", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ProtectFormula;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ProtectFormula", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ProtectFormula = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        public virtual int CurCellMoveDir {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CurCellMoveDir", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.CurCellMoveDir;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CurCellMoveDir", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.CurCellMoveDir = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        public virtual int ExtendPaste {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExtendPaste", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ExtendPaste;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExtendPaste", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ExtendPaste = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        public virtual bool AllowSizeColInGrid {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowSizeColInGrid", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowSizeColInGrid;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowSizeColInGrid", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowSizeColInGrid = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        public virtual bool AllowSizeRowInGrid {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowSizeRowInGrid", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowSizeRowInGrid;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowSizeRowInGrid", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowSizeRowInGrid = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        public virtual bool AllowCut {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowCut", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowCut;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowCut", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowCut = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        public virtual bool AllowCopy {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowCopy", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowCopy;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowCopy", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowCopy = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        public virtual bool AllowPaste {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowPaste", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowPaste;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowPaste", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowPaste = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        public virtual bool InputFormulaInCell {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InputFormulaInCell", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.InputFormulaInCell;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InputFormulaInCell", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.InputFormulaInCell = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        public virtual bool HideFormulaErrorInfo {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HideFormulaErrorInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.HideFormulaErrorInfo;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HideFormulaErrorInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.HideFormulaErrorInfo = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        public virtual bool EnablePNMacro {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnablePNMacro", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.EnablePNMacro;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnablePNMacro", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.EnablePNMacro = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        public virtual int ShowVarInFormulaBar {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowVarInFormulaBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ShowVarInFormulaBar;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowVarInFormulaBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ShowVarInFormulaBar = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        public virtual int FillMode {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FillMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.FillMode;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FillMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.FillMode = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
+        public virtual int CalcIgnoreErrorCell {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CalcIgnoreErrorCell", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.CalcIgnoreErrorCell;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CalcIgnoreErrorCell", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.CalcIgnoreErrorCell = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
+        public virtual int P27 {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("P27", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.P27;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("P27", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.P27 = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        public virtual int P28 {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("P28", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.P28;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("P28", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.P28 = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(29)]
+        public virtual int P29 {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("P29", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.P29;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("P29", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.P29 = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(30)]
+        public virtual int P30 {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("P30", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.P30;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("P30", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.P30 = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(31)]
+        public virtual bool AllowExtend {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowExtend", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowExtend;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowExtend", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowExtend = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(32)]
+        public virtual int VScrollWidth {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VScrollWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.VScrollWidth;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VScrollWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.VScrollWidth = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(33)]
+        public virtual int HScrollHeight {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HScrollHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.HScrollHeight;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HScrollHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.HScrollHeight = value;
+            }
+        }
+        
+        [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        [System.Runtime.InteropServices.DispIdAttribute(34)]
+        public virtual bool AllowDragChart {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowDragChart", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.AllowDragChart;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AllowDragChart", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.AllowDragChart = value;
+            }
         }
     }
 }
+#pragma warning restore 1591
