@@ -435,7 +435,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetScreenScale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        double _retVal = ((double)(ocx.GetScreenScale(sheetindex)));
+        double _retVal = ocx.GetScreenScale(sheetindex);
         return _retVal;
     }
     public virtual void DeleteImage(int index)
@@ -534,7 +534,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellDoubleEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        double _retVal = ((double)(ocx.GetCellDoubleEx(filename, col, row, sheet)));
+        double _retVal = ocx.GetCellDoubleEx(filename, col, row, sheet);
         return _retVal;
     }
     public virtual string GetCellStringEx(string filename, int col, int row, int sheet)

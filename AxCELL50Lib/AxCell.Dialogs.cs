@@ -4,7 +4,7 @@ namespace AxCELL50Lib
 	{
 		public virtual void FormulaFillSerial()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FormulaFillSerial", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -12,7 +12,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void SetCellFormulaShowDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellFormulaShowDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -20,7 +20,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void SetCellFormulaColorDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellFormulaColorDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -28,7 +28,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void FormulaListDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FormulaListDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -36,7 +36,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int SortStyleSheetDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SortStyleSheetDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -45,7 +45,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int SortValueSheetDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SortValueSheetDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -54,7 +54,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int BlanceDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BlanceDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -63,7 +63,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int RangeRotateDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RangeRotateDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -72,7 +72,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int RangeSortDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RangeSortDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -81,7 +81,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int RangeQueryDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RangeQueryDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -90,7 +90,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int RangeClassSumDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RangeClassSumDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -99,7 +99,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int Range3DSumDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Range3DSumDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -108,7 +108,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int Range3DViewDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Range3DViewDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -117,7 +117,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int Range3DEasySumDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Range3DEasySumDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -126,7 +126,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int Range3DQueryDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Range3DQueryDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -135,7 +135,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void Sheet3DQueryDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Sheet3DQueryDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -143,7 +143,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void FillSerialDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FillSerialDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -151,7 +151,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int WzdGetDataFromDBDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WzdGetDataFromDBDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -160,7 +160,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int WzdBigFontDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WzdBigFontDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -169,7 +169,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int WzdLabelDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WzdLabelDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -178,7 +178,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void WzdBarCodeDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WzdBarCodeDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -186,7 +186,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int WzdChartDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WzdChartDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -195,7 +195,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void FillBetweenSheet()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FillBetweenSheet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -203,7 +203,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void DrawLineDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawLineDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -211,7 +211,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int HyperlinkDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HyperlinkDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -220,7 +220,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void SetColPageBreak(int col, int set)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetColPageBreak", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -228,7 +228,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int IsColPageBreak(int col)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsColPageBreak", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -237,7 +237,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void SetFixedCol(int startcol, int endCol)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetFixedCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -245,7 +245,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int GetFixedCol(ref int startcol, ref int endCol)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFixedCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -254,7 +254,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void SetFixedRow(int startrow, int endRow)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetFixedRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -262,7 +262,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int GetFixedRow(ref int startrow, ref int endRow)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFixedRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -271,7 +271,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void SetSelectMode(int sheet, int mode)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSelectMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -279,7 +279,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int GetSelectMode(int sheet)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -288,7 +288,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void DrawGridLine(int startcol, int startrow, int endCol, int endRow, int type, int size, int colorindex)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DrawGridLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -296,7 +296,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void ClearGridLine(int startcol, int startrow, int endCol, int endRow, int type)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ClearGridLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -304,7 +304,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void D(int col, int row, int sheet, double dblValue)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("D", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -312,7 +312,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void S(int col, int row, int sheet, string strValue)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("S", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -320,7 +320,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void Invalidate()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Invalidate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -328,7 +328,7 @@ namespace AxCELL50Lib
 		}
 		public virtual string GetFileName()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFileName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -337,7 +337,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void closefile()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("closefile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -345,7 +345,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int AppendSheetFromFile(string filename, int start, int count)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AppendSheetFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -354,7 +354,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void CopySheet(int dest, int src)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CopySheet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -362,7 +362,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void SetSheetIndex(int oldindex, int newindex)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSheetIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -370,7 +370,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void FormulaWizard(int col, int row)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FormulaWizard", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -378,7 +378,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void ProtectSheet(int index, string pwd)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ProtectSheet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -386,7 +386,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int UnProtectSheet(int index, string pwd)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UnProtectSheet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -395,7 +395,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int IsSheetProtect(int index)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsSheetProtect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -404,7 +404,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void SetScreenScale(int sheetindex, double scale)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetScreenScale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -412,7 +412,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void ResetContent()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ResetContent", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -420,7 +420,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int ImportTextDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportTextDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -429,7 +429,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int ImportTextFile(int type, string splitstr, string filename, int maxcols)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportTextFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -438,7 +438,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int ImportExcelDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportExcelDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -447,7 +447,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int BacthExcelDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BacthExcelDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -456,7 +456,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int ExportTextDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportTextDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -465,7 +465,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int ExportHtmlFile(string filename)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportHtmlFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -474,7 +474,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int ExportTextFile(string splitstr, string filename, int valuestyle)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportTextFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -483,7 +483,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int ExportExcelDlg()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportExcelDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -492,7 +492,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void FindDialog(int withReplaceButton)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -500,7 +500,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void CloseFindDialog()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CloseFindDialog", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -508,7 +508,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void SetCellImage(int col, int row, int sheet, int imageindex, int style, int halign, int valign)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -516,7 +516,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int AddImage(string imagefile)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -525,7 +525,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void SetCellHyperLink(int col, int row, int sheet, string celltext, string url, string tip)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellHyperLink", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -533,7 +533,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void SetCellNote(int col, int row, int sheet, string note)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellNote", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -541,7 +541,7 @@ namespace AxCELL50Lib
 		}
 		public virtual string GetCellNote(int col, int row, int sheet)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellNote", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -550,7 +550,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int GetTotalSheets()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTotalSheets", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -559,7 +559,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void SortCol(int assending, int col, int startcol, int startrow, int endCol, int endRow)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SortCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -567,7 +567,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void SortRow(int assending, int row, int startcol, int startrow, int endCol, int endRow)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SortRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -575,7 +575,7 @@ namespace AxCELL50Lib
 		}
 		public virtual string GetCellHyperLink(int col, int row, int sheet)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellHyperLink", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -584,7 +584,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void ShowSheetLabel(int show, int sheet)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowSheetLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -592,7 +592,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int GetSheetLabelState(int sheet)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSheetLabelState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -601,7 +601,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void ShowTopLabel(int show, int sheet)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowTopLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -609,7 +609,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int GetTopLabelState(int sheet)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTopLabelState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -618,7 +618,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void ShowSideLabel(int show, int sheet)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowSideLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -626,7 +626,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int GetSideLabelState(int sheet)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSideLabelState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -635,7 +635,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void ShowVScroll(int show, int sheet)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowVScroll", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -643,7 +643,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int GetVScrollState(int sheet)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVScrollState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -652,7 +652,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void ShowHScroll(int show, int sheet)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowHScroll", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -660,7 +660,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int GetHScrollState(int sheet)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHScrollState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -669,7 +669,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void ShowGridLine(int show, int sheet)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowGridLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -677,7 +677,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int GetGridLineState(int sheet)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGridLineState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -686,7 +686,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void ShowPageBreak(int show)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowPageBreak", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -694,7 +694,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int GetPageBreakState()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageBreakState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -703,7 +703,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void SetSheetLabel(int sheet, string label)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSheetLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -711,7 +711,7 @@ namespace AxCELL50Lib
 		}
 		public virtual string GetSheetLabel(int sheet)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSheetLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -720,7 +720,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int IsModified()
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsModified", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -729,7 +729,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void SetDefaultRowHeight(int sheet, int type, int height)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDefaultRowHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -737,7 +737,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void SetDefaultColWidth(int sheet, int type, int width)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDefaultColWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -745,7 +745,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void SetRowPageBreak(int row, int set)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetRowPageBreak", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -753,7 +753,7 @@ namespace AxCELL50Lib
 		}
 		public virtual int IsRowPageBreak(int row)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsRowPageBreak", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -762,7 +762,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void SetDroplistCell(int col, int row, int sheet, string list, int option)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDroplistCell", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
@@ -770,7 +770,7 @@ namespace AxCELL50Lib
 		}
 		public virtual void SetDroplistCell2(int col, int row, int sheet, int recordset, int option)
 		{
-			if ((object)ocx == null)
+			if (ocx == null)
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDroplistCell2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
