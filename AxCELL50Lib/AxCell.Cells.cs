@@ -46,8 +46,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellCase", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCellCase(col, row, sheet);
-            return pVal;
+            return this.ocx.GetCellCase(col, row, sheet);
         }
 
         public virtual void SetCellNextPos(int col, int row, int sheet, int nextcol, int nextrow)
@@ -74,8 +73,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellIME", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCellIME(col, row, sheet);
-            return pVal;
+            return this.ocx.GetCellIME(col, row, sheet);
         }
 
         public virtual void SetRowHeight(int type, int h, int row, int sheet)
@@ -102,8 +100,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetRowHeight", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetRowHeight(type, row, sheet);
-            return pVal;
+            return this.ocx.GetRowHeight(type, row, sheet);
         }
 
         public virtual int GetColWidth(int type, int col, int sheet)
@@ -112,8 +109,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetColWidth", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetColWidth(type, col, sheet);
-            return pVal;
+            return this.ocx.GetColWidth(type, col, sheet);
         }
 
         public virtual int GetColBestWidth(int col)
@@ -122,8 +118,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetColBestWidth", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetColBestWidth(col);
-            return pVal;
+            return this.ocx.GetColBestWidth(col);
         }
 
         public virtual int GetRowBestHeight(int row)
@@ -132,8 +127,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetRowBestHeight", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetRowBestHeight(row);
-            return pVal;
+            return this.ocx.GetRowBestHeight(row);
         }
 
         public virtual int GetLeftCol()
@@ -142,8 +136,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetLeftCol", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetLeftCol();
-            return pVal;
+            return this.ocx.GetLeftCol();
         }
 
         public virtual int GetTopRow()
@@ -152,8 +145,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetTopRow", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetTopRow();
-            return pVal;
+            return this.ocx.GetTopRow();
         }
 
         public virtual void SetLeftCol(int col)
@@ -180,8 +172,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCurrentCol", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCurrentCol();
-            return pVal;
+            return this.ocx.GetCurrentCol();
         }
 
         public virtual int GetCurrentRow()
@@ -190,8 +181,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCurrentRow", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCurrentRow();
-            return pVal;
+            return this.ocx.GetCurrentRow();
         }
 
         public virtual void MoveToCell(int col, int row)
@@ -218,8 +208,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCurSheet", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCurSheet();
-            return pVal;
+            return this.ocx.GetCurSheet();
         }
 
         public virtual void CopyRange(int col1, int row1, int col2, int row2)
@@ -282,8 +271,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("IsCellSelected", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.IsCellSelected(col, row);
-            return pVal;
+            return this.ocx.IsCellSelected(col, row);
         }
 
         public virtual void CalculateAll()
@@ -310,8 +298,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("IsFormulaCell", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.IsFormulaCell(col, row, sheet);
-            return pVal;
+            return this.ocx.IsFormulaCell(col, row, sheet);
         }
 
         public virtual string CalcStrFormula(string text, int col, int row, int sheet, ref int type)
@@ -320,8 +307,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("CalcStrFormula", ActiveXInvokeKind.MethodInvoke);
             }
-            string pstrValue = this.ocx.CalcStrFormula(text, col, row, sheet, ref type);
-            return pstrValue;
+            return this.ocx.CalcStrFormula(text, col, row, sheet, ref type);
         }
 
         public virtual double CalcNumFormula(string text, int col, int row, int sheet, ref int type)
@@ -330,8 +316,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("CalcNumFormula", ActiveXInvokeKind.MethodInvoke);
             }
-            double pdblValue = this.ocx.CalcNumFormula(text, col, row, sheet, ref type);
-            return pdblValue;
+            return this.ocx.CalcNumFormula(text, col, row, sheet, ref type);
         }
 
         public virtual void MergeCells(int col1, int row1, int col2, int row2)
@@ -349,8 +334,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellHideZero", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCellHideZero(col, row, sheet);
-            return pVal;
+            return this.ocx.GetCellHideZero(col, row, sheet);
         }
 
         public virtual void SetCellSeparator(int col, int row, int sheet, int para)
@@ -368,8 +352,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellSeparator", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCellSeparator(col, row, sheet);
-            return pVal;
+            return this.ocx.GetCellSeparator(col, row, sheet);
         }
 
         public virtual void SetCellMinus(int col, int row, int sheet, int para)
@@ -387,8 +370,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellMinus", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCellMinus(col, row, sheet);
-            return pVal;
+            return this.ocx.GetCellMinus(col, row, sheet);
         }
 
         public virtual void SetCellCurrency(int col, int row, int sheet, int para)
@@ -406,8 +388,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellCurrency", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCellCurrency(col, row, sheet);
-            return pVal;
+            return this.ocx.GetCellCurrency(col, row, sheet);
         }
 
         public virtual void SetCellDateStyle(int col, int row, int sheet, int para)
@@ -425,8 +406,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellDateStyle", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCellDateStyle(col, row, sheet);
-            return pVal;
+            return this.ocx.GetCellDateStyle(col, row, sheet);
         }
 
         public virtual void SetCellTimeStyle(int col, int row, int sheet, int para)
@@ -444,8 +424,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellTimeStyle", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCellTimeStyle(col, row, sheet);
-            return pVal;
+            return this.ocx.GetCellTimeStyle(col, row, sheet);
         }
 
         public virtual void SetCellSpecial(int col, int row, int sheet, int para)
@@ -463,8 +442,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellSpecial", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCellSpecial(col, row, sheet);
-            return pVal;
+            return this.ocx.GetCellSpecial(col, row, sheet);
         }
 
         public virtual void SetCellTextColor(int col, int row, int sheet, int para)
@@ -482,8 +460,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellTextColor", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCellTextColor(col, row, sheet);
-            return pVal;
+            return this.ocx.GetCellTextColor(col, row, sheet);
         }
 
         public virtual void SetCellBackColor(int col, int row, int sheet, int para)
@@ -501,8 +478,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellBackColor", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCellBackColor(col, row, sheet);
-            return pVal;
+            return this.ocx.GetCellBackColor(col, row, sheet);
         }
 
         public virtual void SetCellFont(int col, int row, int sheet, int para)
@@ -520,8 +496,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellFont", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCellFont(col, row, sheet);
-            return pVal;
+            return this.ocx.GetCellFont(col, row, sheet);
         }
 
         public virtual void SetCellFontStyle(int col, int row, int sheet, int para)
@@ -539,8 +514,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellFontStyle", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCellFontStyle(col, row, sheet);
-            return pVal;
+            return this.ocx.GetCellFontStyle(col, row, sheet);
         }
 
         public virtual void SetCellFontSize(int col, int row, int sheet, float para)
@@ -577,8 +551,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellBorder", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCellBorder(col, row, sheet, pos);
-            return pVal;
+            return this.ocx.GetCellBorder(col, row, sheet, pos);
         }
 
         public virtual void SetCellBorderClr(int col, int row, int sheet, int pos, int para)
@@ -596,8 +569,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellBorderClr", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCellBorderClr(col, row, sheet, pos);
-            return pVal;
+            return this.ocx.GetCellBorderClr(col, row, sheet, pos);
         }
 
         public virtual void SetCellInput(int col, int row, int sheet, int para)
@@ -615,8 +587,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellInput", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCellInput(col, row, sheet);
-            return pVal;
+            return this.ocx.GetCellInput(col, row, sheet);
         }
 
         public virtual void SetCellValidChars(int col, int row, int sheet, int para)
@@ -634,8 +605,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellValidChars", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCellValidChars(col, row, sheet);
-            return pVal;
+            return this.ocx.GetCellValidChars(col, row, sheet);
         }
 
         public virtual void SetCellCase(int col, int row, int sheet, int para)
@@ -662,8 +632,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCols", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCols(sheetindex);
-            return pVal;
+            return this.ocx.GetCols(sheetindex);
         }
 
         public virtual void SetRows(int rows, int sheetindex)
@@ -681,8 +650,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetRows", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetRows(sheetindex);
-            return pVal;
+            return this.ocx.GetRows(sheetindex);
         }
 
         public virtual void InsertCol(int startcol, int count, int sheetindex)
@@ -763,8 +731,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellString", ActiveXInvokeKind.MethodInvoke);
             }
-            string pstrValue = this.ocx.GetCellString(col, row, sheet);
-            return pstrValue;
+            return this.ocx.GetCellString(col, row, sheet);
         }
 
         public virtual double GetCellDouble(int col, int row, int sheet)
@@ -773,8 +740,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellDouble", ActiveXInvokeKind.MethodInvoke);
             }
-            double pdblValue = this.ocx.GetCellDouble(col, row, sheet);
-            return pdblValue;
+            return this.ocx.GetCellDouble(col, row, sheet);
         }
 
         public virtual int GetCellDataType(int col, int row, int sheet)
@@ -783,8 +749,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellDataType", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCellDataType(col, row, sheet);
-            return pVal;
+            return this.ocx.GetCellDataType(col, row, sheet);
         }
 
         public virtual void SetCellAlign(int col, int row, int sheet, int para)
@@ -802,8 +767,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellAlign", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCellAlign(col, row, sheet);
-            return pVal;
+            return this.ocx.GetCellAlign(col, row, sheet);
         }
 
         public virtual void SetCellTextStyle(int col, int row, int sheet, int para)
@@ -821,8 +785,7 @@ namespace AxCELL50Lib
             {
                 throw new InvalidActiveXStateException("GetCellTextStyle", ActiveXInvokeKind.MethodInvoke);
             }
-            int pVal = this.ocx.GetCellTextStyle(col, row, sheet);
-            return pVal;
+            return this.ocx.GetCellTextStyle(col, row, sheet);
         }
 
         public virtual void SetCellNumType(int col, int row, int sheet, int para)

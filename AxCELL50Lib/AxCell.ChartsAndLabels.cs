@@ -8,8 +8,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CreateChart", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool _retVal = ocx.CreateChart(col1, row1, col2, row2, sheet);
-        return _retVal;
+        return ocx.CreateChart(col1, row1, col2, row2, sheet);
     }
     public virtual bool DeleteChart(int index, int sheet)
     {
@@ -17,8 +16,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DeleteChart", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool _retVal = ocx.DeleteChart(index, sheet);
-        return _retVal;
+        return ocx.DeleteChart(index, sheet);
     }
     public virtual bool ReDrawChart(int index, int sheet)
     {
@@ -26,8 +24,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReDrawChart", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool _retVal = ocx.ReDrawChart(index, sheet);
-        return _retVal;
+        return ocx.ReDrawChart(index, sheet);
     }
     public virtual bool SetChartDataArea(int col1, int row1, int col2, int row2, int index, int sheet)
     {
@@ -35,8 +32,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetChartDataArea", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool _retVal = ocx.SetChartDataArea(col1, row1, col2, row2, index, sheet);
-        return _retVal;
+        return ocx.SetChartDataArea(col1, row1, col2, row2, index, sheet);
     }
     public virtual bool GetChartDataArea(ref int col1, ref int row1, ref int col2, ref int row2, int index, int sheet)
     {
@@ -44,8 +40,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChartDataArea", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool _retVal = ocx.GetChartDataArea(ref col1, ref row1, ref col2, ref row2, index, sheet);
-        return _retVal;
+        return ocx.GetChartDataArea(ref col1, ref row1, ref col2, ref row2, index, sheet);
     }
     public virtual int GetChartCount(int sheet)
     {
@@ -53,8 +48,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChartCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.GetChartCount(sheet);
-        return _retVal;
+        return ocx.GetChartCount(sheet);
     }
     public virtual bool SetSeriesOri(int nOri, int index, int sheet)
     {
@@ -62,8 +56,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSeriesOri", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool _retVal = ocx.SetSeriesOri(nOri, index, sheet);
-        return _retVal;
+        return ocx.SetSeriesOri(nOri, index, sheet);
     }
     public virtual int GetSeriesOri(int index, int sheet)
     {
@@ -71,8 +64,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSeriesOri", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.GetSeriesOri(index, sheet);
-        return _retVal;
+        return ocx.GetSeriesOri(index, sheet);
     }
     public virtual bool SetSeriesName(string name, int seriesindex, int index, int sheet)
     {
@@ -80,8 +72,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSeriesName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool _retVal = ocx.SetSeriesName(name, seriesindex, index, sheet);
-        return _retVal;
+        return ocx.SetSeriesName(name, seriesindex, index, sheet);
     }
     public virtual bool GetSeriesName(ref string name, int seriesindex, int index, int sheet)
     {
@@ -89,8 +80,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSeriesName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool _retVal = ocx.GetSeriesName(ref name, seriesindex, index, sheet);
-        return _retVal;
+        return ocx.GetSeriesName(ref name, seriesindex, index, sheet);
     }
     public virtual int GetSeriesCount(int index, int sheet)
     {
@@ -98,8 +88,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSeriesCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.GetSeriesCount(index, sheet);
-        return _retVal;
+        return ocx.GetSeriesCount(index, sheet);
     }
     public virtual bool SetXLabelArea(int col1, int row1, int col2, int row2, int index, int sheet)
     {
@@ -107,8 +96,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetXLabelArea", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool _retVal = ocx.SetXLabelArea(col1, row1, col2, row2, index, sheet);
-        return _retVal;
+        return ocx.SetXLabelArea(col1, row1, col2, row2, index, sheet);
     }
     public virtual bool GetXLabelArea(ref int col1, ref int row1, ref int col2, ref int row2, int index, int sheet)
     {
@@ -116,8 +104,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetXLabelArea", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool _retVal = ocx.GetXLabelArea(ref col1, ref row1, ref col2, ref row2, index, sheet);
-        return _retVal;
+        return ocx.GetXLabelArea(ref col1, ref row1, ref col2, ref row2, index, sheet);
     }
     public virtual void SetChartTittle(string strTittle, int index, int sheet)
     {
@@ -133,8 +120,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChartTittle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool _retVal = ocx.GetChartTittle(ref strTittle, index, sheet);
-        return _retVal;
+        return ocx.GetChartTittle(ref strTittle, index, sheet);
     }
     public virtual int GetShowFormula()
     {
@@ -142,8 +128,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShowFormula", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.GetShowFormula();
-        return _retVal;
+        return ocx.GetShowFormula();
     }
     public virtual int SaveToBuffer(ref object data)
     {
@@ -151,8 +136,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveToBuffer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.SaveToBuffer(ref data);
-        return _retVal;
+        return ocx.SaveToBuffer(ref data);
     }
     public virtual int ReadFromBuffer(object data)
     {
@@ -160,8 +144,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadFromBuffer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.ReadFromBuffer(data);
-        return _retVal;
+        return ocx.ReadFromBuffer(data);
     }
     public virtual void PrintGetTopTitle(ref int startrow, ref int endRow)
     {
@@ -209,8 +192,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellTextOrientation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.GetCellTextOrientation(col, row, sheet);
-        return _retVal;
+        return ocx.GetCellTextOrientation(col, row, sheet);
     }
     public virtual int GetFirstSelectedCell(ref int col, ref int row)
     {
@@ -218,8 +200,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFirstSelectedCell", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.GetFirstSelectedCell(ref col, ref row);
-        return _retVal;
+        return ocx.GetFirstSelectedCell(ref col, ref row);
     }
     public virtual int GetNextSelectedCell(ref int col, ref int row)
     {
@@ -227,8 +208,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNextSelectedCell", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.GetNextSelectedCell(ref col, ref row);
-        return _retVal;
+        return ocx.GetNextSelectedCell(ref col, ref row);
     }
     public virtual int Find(string searchText, int searchDir, int searchMode, int searchRange, int searchOption)
     {
@@ -236,8 +216,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Find", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.Find(searchText, searchDir, searchMode, searchRange, searchOption);
-        return _retVal;
+        return ocx.Find(searchText, searchDir, searchMode, searchRange, searchOption);
     }
     public virtual int GetPrintPara()
     {
@@ -245,8 +224,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPrintPara", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.GetPrintPara();
-        return _retVal;
+        return ocx.GetPrintPara();
     }
     public virtual int GetPrintLabel()
     {
@@ -254,8 +232,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPrintLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.GetPrintLabel();
-        return _retVal;
+        return ocx.GetPrintLabel();
     }
     public virtual string GetPrinter()
     {
@@ -263,8 +240,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPrinter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        string _retVal = ocx.GetPrinter();
-        return _retVal;
+        return ocx.GetPrinter();
     }
     public virtual string PrintGetHeader()
     {
@@ -272,8 +248,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintGetHeader", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        string _retVal = ocx.PrintGetHeader();
-        return _retVal;
+        return ocx.PrintGetHeader();
     }
     public virtual string PrintGetFooter()
     {
@@ -281,8 +256,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintGetFooter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        string _retVal = ocx.PrintGetFooter();
-        return _retVal;
+        return ocx.PrintGetFooter();
     }
     public virtual void SetCellPrintHide(int col, int row, int sheet, int option)
     {
@@ -298,8 +272,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellPrintHide", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.GetCellPrintHide(col, row, sheet);
-        return _retVal;
+        return ocx.GetCellPrintHide(col, row, sheet);
     }
     public virtual void AddRowCompages(int start, int end)
     {
@@ -363,8 +336,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LabelToCellEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool _retVal = ocx.LabelToCellEx(cellLabel, ref sheet, ref col, ref row);
-        return _retVal;
+        return ocx.LabelToCellEx(cellLabel, ref sheet, ref col, ref row);
     }
     public virtual string CellToLabelEx(int sheet, int col, int row)
     {
@@ -372,8 +344,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CellToLabelEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        string _retVal = ocx.CellToLabelEx(sheet, col, row);
-        return _retVal;
+        return ocx.CellToLabelEx(sheet, col, row);
     }
     public virtual bool LabelToArea(string areaLabel, ref int col1, ref int row1, ref int col2, ref int row2)
     {
@@ -381,8 +352,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LabelToArea", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool _retVal = ocx.LabelToArea(areaLabel, ref col1, ref row1, ref col2, ref row2);
-        return _retVal;
+        return ocx.LabelToArea(areaLabel, ref col1, ref row1, ref col2, ref row2);
     }
     public virtual bool LabelToAreaEx(string areaLabel, ref int sheet, ref int col1, ref int row1, ref int col2, ref int row2)
     {
@@ -390,8 +360,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LabelToAreaEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool _retVal = ocx.LabelToAreaEx(areaLabel, ref sheet, ref col1, ref row1, ref col2, ref row2);
-        return _retVal;
+        return ocx.LabelToAreaEx(areaLabel, ref sheet, ref col1, ref row1, ref col2, ref row2);
     }
     public virtual string AreaToLabel(int col1, int row1, int col2, int row2)
     {
@@ -399,8 +368,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AreaToLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        string _retVal = ocx.AreaToLabel(col1, row1, col2, row2);
-        return _retVal;
+        return ocx.AreaToLabel(col1, row1, col2, row2);
     }
     public virtual string AreaToLabelEx(int sheet, int col1, int row1, int col2, int row2)
     {
@@ -408,8 +376,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AreaToLabelEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        string _retVal = ocx.AreaToLabelEx(sheet, col1, row1, col2, row2);
-        return _retVal;
+        return ocx.AreaToLabelEx(sheet, col1, row1, col2, row2);
     }
     public virtual string CellToLabel(int col, int row)
     {
@@ -417,8 +384,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CellToLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        string _retVal = ocx.CellToLabel(col, row);
-        return _retVal;
+        return ocx.CellToLabel(col, row);
     }
     public virtual bool LabelToCell(string cellLabel, ref int col, ref int row)
     {
@@ -426,8 +392,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LabelToCell", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool _retVal = ocx.LabelToCell(cellLabel, ref col, ref row);
-        return _retVal;
+        return ocx.LabelToCell(cellLabel, ref col, ref row);
     }
     public virtual double GetScreenScale(int sheetindex)
     {
@@ -435,8 +400,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetScreenScale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        double _retVal = ocx.GetScreenScale(sheetindex);
-        return _retVal;
+        return ocx.GetScreenScale(sheetindex);
     }
     public virtual void DeleteImage(int index)
     {
@@ -500,8 +464,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFormula", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        string _retVal = ocx.GetFormula(col, row, sheet);
-        return _retVal;
+        return ocx.GetFormula(col, row, sheet);
     }
     public virtual void SetModified(int flag)
     {
@@ -525,8 +488,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellDataTypeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.GetCellDataTypeEx(filename, col, row, sheet);
-        return _retVal;
+        return ocx.GetCellDataTypeEx(filename, col, row, sheet);
     }
     public virtual double GetCellDoubleEx(string filename, int col, int row, int sheet)
     {
@@ -534,8 +496,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellDoubleEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        double _retVal = ocx.GetCellDoubleEx(filename, col, row, sheet);
-        return _retVal;
+        return ocx.GetCellDoubleEx(filename, col, row, sheet);
     }
     public virtual string GetCellStringEx(string filename, int col, int row, int sheet)
     {
@@ -543,8 +504,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellStringEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        string _retVal = ocx.GetCellStringEx(filename, col, row, sheet);
-        return _retVal;
+        return ocx.GetCellStringEx(filename, col, row, sheet);
     }
     public virtual void SetCellImageDlg()
     {
@@ -568,8 +528,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetFormula", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.SetFormula(col, row, sheet, text);
-        return _retVal;
+        return ocx.SetFormula(col, row, sheet, text);
     }
     public virtual int SaveSheet(int sheetindex, string filename)
     {
@@ -577,8 +536,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveSheet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.SaveSheet(sheetindex, filename);
-        return _retVal;
+        return ocx.SaveSheet(sheetindex, filename);
     }
     public virtual void SetColorExpr(int index, string exprstr)
     {
@@ -594,8 +552,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetColorExpr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        string _retVal = ocx.GetColorExpr(index);
-        return _retVal;
+        return ocx.GetColorExpr(index);
     }
     public virtual void SetCellTextColorExpr(int col, int row, int sheet, int colorexprindex)
     {
@@ -611,8 +568,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellTextColorExpr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.GetCellTextColorExpr(col, row, sheet);
-        return _retVal;
+        return ocx.GetCellTextColorExpr(col, row, sheet);
     }
     public virtual void SetCellBackColorExpr(int col, int row, int sheet, int colorexprindex)
     {
@@ -628,8 +584,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellBackColorExpr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.GetCellBackColorExpr(col, row, sheet);
-        return _retVal;
+        return ocx.GetCellBackColorExpr(col, row, sheet);
     }
     public virtual void SetMergeRangePrintAttr(int sheetindex, int repeat)
     {
@@ -645,8 +600,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetMergeRangePrintAttr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.GetMergeRangePrintAttr(sheetindex);
-        return _retVal;
+        return ocx.GetMergeRangePrintAttr(sheetindex);
     }
     public virtual void SetCellActive(int col, int row, int sheet, int active)
     {
@@ -662,8 +616,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellActive", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.GetCellActive(col, row, sheet);
-        return _retVal;
+        return ocx.GetCellActive(col, row, sheet);
     }
     public virtual void SaveEdit()
     {
@@ -687,8 +640,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertSpecialCharDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        string _retVal = ocx.InsertSpecialCharDlg();
-        return _retVal;
+        return ocx.InsertSpecialCharDlg();
     }
     public virtual bool InsertString(int col, int row, string str)
     {
@@ -696,8 +648,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool _retVal = ocx.InsertString(col, row, str);
-        return _retVal;
+        return ocx.InsertString(col, row, str);
     }
     public virtual bool GoTo(string cell, int sheet)
     {
@@ -705,8 +656,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GoTo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        bool _retVal = ocx.GoTo(cell, sheet);
-        return _retVal;
+        return ocx.GoTo(cell, sheet);
     }
     public virtual void Clear(int option)
     {
@@ -738,8 +688,7 @@ public partial class AxCell : System.Windows.Forms.AxHost
         {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BatchInputFormulaDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        int _retVal = ocx.BatchInputFormulaDlg();
-        return _retVal;
+        return ocx.BatchInputFormulaDlg();
     }
 }
 }

@@ -25,8 +25,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellString2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = ocx.GetCellString2(col, row, sheet);
-            return ret;
+            return ocx.GetCellString2(col, row, sheet);
         }
         public virtual int PrintGetSheetOpt()
         {
@@ -34,8 +33,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintGetSheetOpt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.PrintGetSheetOpt();
-            return ret;
+            return ocx.PrintGetSheetOpt();
         }
         public virtual void SetDataSign(string label, int pointIndex, int seriesindex, int chartIndex, int sheet)
         {
@@ -59,8 +57,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportPdfFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.ExportPdfFile(filename, sheet, start, count);
-            return ret;
+            return ocx.ExportPdfFile(filename, sheet, start, count);
         }
         public virtual bool ExportCSVFile(string filename, int sheet)
         {
@@ -68,8 +65,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportCSVFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.ExportCSVFile(filename, sheet);
-            return ret;
+            return ocx.ExportCSVFile(filename, sheet);
         }
         public virtual bool ImportCSVFile(string filename, int sheet)
         {
@@ -77,8 +73,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportCSVFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.ImportCSVFile(filename, sheet);
-            return ret;
+            return ocx.ImportCSVFile(filename, sheet);
         }
         public virtual void SetUseInDephi(bool bDephi)
         {
@@ -94,8 +89,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsRowHidden", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.IsRowHidden(row, sheet);
-            return ret;
+            return ocx.IsRowHidden(row, sheet);
         }
         public virtual bool IsColHidden(int col, int sheet)
         {
@@ -103,8 +97,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsColHidden", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.IsColHidden(col, sheet);
-            return ret;
+            return ocx.IsColHidden(col, sheet);
         }
         public virtual bool InputFormulaToBar(string strFormula)
         {
@@ -112,8 +105,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InputFormulaToBar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.InputFormulaToBar(strFormula);
-            return ret;
+            return ocx.InputFormulaToBar(strFormula);
         }
         public virtual int PrintGetPages(int sheet)
         {
@@ -121,8 +113,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintGetPages", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.PrintGetPages(sheet);
-            return ret;
+            return ocx.PrintGetPages(sheet);
         }
         public virtual bool OnIdle()
         {
@@ -130,8 +121,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OnIdle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.OnIdle();
-            return ret;
+            return ocx.OnIdle();
         }
         public virtual int PrintGetMargin(int sideFlag)
         {
@@ -139,8 +129,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintGetMargin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.PrintGetMargin(sideFlag);
-            return ret;
+            return ocx.PrintGetMargin(sideFlag);
         }
         public virtual string GetDroplistCellItemString(int col, int row, int sheet)
         {
@@ -148,8 +137,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDroplistCellItemString", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = ocx.GetDroplistCellItemString(col, row, sheet);
-            return ret;
+            return ocx.GetDroplistCellItemString(col, row, sheet);
         }
         public virtual void SetFilePassword(string strPassword)
         {
@@ -181,8 +169,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintSetPrintRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.PrintSetPrintRange(printType, printRange);
-            return ret;
+            return ocx.PrintSetPrintRange(printType, printRange);
         }
         public virtual void PrintPreviewEx(int pageSetOption, int valuesheet, bool bEmbed)
         {
@@ -254,8 +241,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVarType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.GetVarType(name);
-            return ret;
+            return ocx.GetVarType(name);
         }
         public virtual void SetCurSheetEx(string sheetName)
         {
@@ -271,8 +257,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSheetIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.GetSheetIndex(sheetName);
-            return ret;
+            return ocx.GetSheetIndex(sheetName);
         }
         public virtual int InsertSheetFromFile(string filename, int start, int count, int intStart)
         {
@@ -280,8 +265,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertSheetFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.InsertSheetFromFile(filename, start, count, intStart);
-            return ret;
+            return ocx.InsertSheetFromFile(filename, start, count, intStart);
         }
         public virtual int InsertSheetToFile(int start, int count, string filename, short intStart)
         {
@@ -289,8 +273,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InsertSheetToFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.InsertSheetToFile(start, count, filename, intStart);
-            return ret;
+            return ocx.InsertSheetToFile(start, count, filename, intStart);
         }
         public virtual int AppendSheetToFile(int start, int count, string filename)
         {
@@ -298,8 +281,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AppendSheetToFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.AppendSheetToFile(start, count, filename);
-            return ret;
+            return ocx.AppendSheetToFile(start, count, filename);
         }
         public virtual void SetXAxisTittle(string strTittle, int index, int sheet)
         {
@@ -315,8 +297,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetXAxisTittle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.GetXAxisTittle(ref strTittle, index, sheet);
-            return ret;
+            return ocx.GetXAxisTittle(ref strTittle, index, sheet);
         }
         public virtual void SetYAxisTittle(string strTittle, int index, int sheet)
         {
@@ -332,8 +313,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetYAxisTittle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.GetYAxisTittle(ref strTittle, index, sheet);
-            return ret;
+            return ocx.GetYAxisTittle(ref strTittle, index, sheet);
         }
         public virtual void ShowChartTittle(bool bShow, int index, int sheet)
         {
@@ -421,8 +401,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChartFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.GetChartFont(ref fontname, ref fontsize, index, sheet);
-            return ret;
+            return ocx.GetChartFont(ref fontname, ref fontsize, index, sheet);
         }
         public virtual void SetChartFontColor(int rgb, int index, int sheet)
         {
@@ -534,8 +513,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveChartAsBitmapFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.SaveChartAsBitmapFile(filename, index, sheet);
-            return ret;
+            return ocx.SaveChartAsBitmapFile(filename, index, sheet);
         }
         public virtual void SetChartElementFontStyle(int underline, int italic, int bold, int strikeout, int elementtype, int index, int sheet)
         {
@@ -551,8 +529,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTopChartIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.GetTopChartIndex(sheet);
-            return ret;
+            return ocx.GetTopChartIndex(sheet);
         }
         public virtual void PrintSetSheetOpt(int para)
         {
@@ -576,8 +553,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DefineCellVar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.DefineCellVar(name, col, row, sheet);
-            return ret;
+            return ocx.DefineCellVar(name, col, row, sheet);
         }
         public virtual bool DefineAreaVar(string name, int col1, int row1, int col2, int row2, int sheet)
         {
@@ -585,8 +561,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DefineAreaVar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.DefineAreaVar(name, col1, row1, col2, row2, sheet);
-            return ret;
+            return ocx.DefineAreaVar(name, col1, row1, col2, row2, sheet);
         }
         public virtual bool DefineDoubleVar(string name, double value)
         {
@@ -594,8 +569,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DefineDoubleVar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.DefineDoubleVar(name, value);
-            return ret;
+            return ocx.DefineDoubleVar(name, value);
         }
         public virtual bool DefineStringVar(string name, string @string)
         {
@@ -603,8 +577,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DefineStringVar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.DefineStringVar(name, @string);
-            return ret;
+            return ocx.DefineStringVar(name, @string);
         }
         public virtual bool GetCellVar(string name, ref int col, ref int row, ref int sheet)
         {
@@ -612,8 +585,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellVar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.GetCellVar(name, ref col, ref row, ref sheet);
-            return ret;
+            return ocx.GetCellVar(name, ref col, ref row, ref sheet);
         }
         public virtual bool GetAreaVar(string name, ref int col1, ref int row1, ref int col2, ref int row2, ref int sheet)
         {
@@ -621,8 +593,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAreaVar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.GetAreaVar(name, ref col1, ref row1, ref col2, ref row2, ref sheet);
-            return ret;
+            return ocx.GetAreaVar(name, ref col1, ref row1, ref col2, ref row2, ref sheet);
         }
         public virtual bool GetDoubleVar(string name, ref double value)
         {
@@ -630,8 +601,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDoubleVar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.GetDoubleVar(name, ref value);
-            return ret;
+            return ocx.GetDoubleVar(name, ref value);
         }
         public virtual bool GetStringVar(string name, ref string @string)
         {
@@ -639,8 +609,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetStringVar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.GetStringVar(name, ref @string);
-            return ret;
+            return ocx.GetStringVar(name, ref @string);
         }
         public virtual void DeleteVar(int index)
         {
@@ -656,8 +625,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnumVar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.EnumVar(index, ref name, ref type);
-            return ret;
+            return ocx.EnumVar(index, ref name, ref type);
         }
         public virtual string FindCellVar(int col, int row, int sheet)
         {
@@ -665,8 +633,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindCellVar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = ocx.FindCellVar(col, row, sheet);
-            return ret;
+            return ocx.FindCellVar(col, row, sheet);
         }
         public virtual bool FindAreaVar(int col1, int row1, int col2, int row2, int sheet, ref string name)
         {
@@ -674,8 +641,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindAreaVar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.FindAreaVar(col1, row1, col2, row2, sheet, ref name);
-            return ret;
+            return ocx.FindAreaVar(col1, row1, col2, row2, sheet, ref name);
         }
         public virtual int GetVarCount()
         {
@@ -683,8 +649,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVarCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.GetVarCount();
-            return ret;
+            return ocx.GetVarCount();
         }
         public virtual int GetIndex(string name)
         {
@@ -692,8 +657,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.GetIndex(name);
-            return ret;
+            return ocx.GetIndex(name);
         }
         public virtual bool SetChartType(int nType, int index, int sheet)
         {
@@ -701,8 +665,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetChartType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = ocx.SetChartType(nType, index, sheet);
-            return ret;
+            return ocx.SetChartType(nType, index, sheet);
         }
         public virtual int GetChartType(int index, int sheet)
         {
@@ -710,8 +673,7 @@ namespace AxCELL50Lib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChartType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = ocx.GetChartType(index, sheet);
-            return ret;
+            return ocx.GetChartType(index, sheet);
         }
     }
 }

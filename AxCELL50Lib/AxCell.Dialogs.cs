@@ -40,8 +40,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SortStyleSheetDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.SortStyleSheetDlg();
-			return returnValue;
+			return ocx.SortStyleSheetDlg();
 		}
 		public virtual int SortValueSheetDlg()
 		{
@@ -49,8 +48,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SortValueSheetDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.SortValueSheetDlg();
-			return returnValue;
+			return ocx.SortValueSheetDlg();
 		}
 		public virtual int BlanceDlg()
 		{
@@ -58,8 +56,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BlanceDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.BlanceDlg();
-			return returnValue;
+			return ocx.BlanceDlg();
 		}
 		public virtual int RangeRotateDlg()
 		{
@@ -67,8 +64,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RangeRotateDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.RangeRotateDlg();
-			return returnValue;
+			return ocx.RangeRotateDlg();
 		}
 		public virtual int RangeSortDlg()
 		{
@@ -76,8 +72,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RangeSortDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.RangeSortDlg();
-			return returnValue;
+			return ocx.RangeSortDlg();
 		}
 		public virtual int RangeQueryDlg()
 		{
@@ -85,8 +80,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RangeQueryDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.RangeQueryDlg();
-			return returnValue;
+			return ocx.RangeQueryDlg();
 		}
 		public virtual int RangeClassSumDlg()
 		{
@@ -94,8 +88,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RangeClassSumDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.RangeClassSumDlg();
-			return returnValue;
+			return ocx.RangeClassSumDlg();
 		}
 		public virtual int Range3DSumDlg()
 		{
@@ -103,8 +96,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Range3DSumDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.Range3DSumDlg();
-			return returnValue;
+			return ocx.Range3DSumDlg();
 		}
 		public virtual int Range3DViewDlg()
 		{
@@ -112,8 +104,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Range3DViewDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.Range3DViewDlg();
-			return returnValue;
+			return ocx.Range3DViewDlg();
 		}
 		public virtual int Range3DEasySumDlg()
 		{
@@ -121,8 +112,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Range3DEasySumDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.Range3DEasySumDlg();
-			return returnValue;
+			return ocx.Range3DEasySumDlg();
 		}
 		public virtual int Range3DQueryDlg()
 		{
@@ -130,8 +120,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Range3DQueryDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.Range3DQueryDlg();
-			return returnValue;
+			return ocx.Range3DQueryDlg();
 		}
 		public virtual void Sheet3DQueryDlg()
 		{
@@ -155,8 +144,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WzdGetDataFromDBDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.WzdGetDataFromDBDlg();
-			return returnValue;
+			return ocx.WzdGetDataFromDBDlg();
 		}
 		public virtual int WzdBigFontDlg()
 		{
@@ -164,8 +152,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WzdBigFontDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.WzdBigFontDlg();
-			return returnValue;
+			return ocx.WzdBigFontDlg();
 		}
 		public virtual int WzdLabelDlg()
 		{
@@ -173,8 +160,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WzdLabelDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.WzdLabelDlg();
-			return returnValue;
+			return ocx.WzdLabelDlg();
 		}
 		public virtual void WzdBarCodeDlg()
 		{
@@ -190,8 +176,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("WzdChartDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.WzdChartDlg();
-			return returnValue;
+			return ocx.WzdChartDlg();
 		}
 		public virtual void FillBetweenSheet()
 		{
@@ -215,8 +200,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HyperlinkDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.HyperlinkDlg();
-			return returnValue;
+			return ocx.HyperlinkDlg();
 		}
 		public virtual void SetColPageBreak(int col, int set)
 		{
@@ -232,8 +216,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsColPageBreak", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.IsColPageBreak(col);
-			return returnValue;
+			return ocx.IsColPageBreak(col);
 		}
 		public virtual void SetFixedCol(int startcol, int endCol)
 		{
@@ -249,8 +232,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFixedCol", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.GetFixedCol(ref startcol, ref endCol);
-			return returnValue;
+			return ocx.GetFixedCol(ref startcol, ref endCol);
 		}
 		public virtual void SetFixedRow(int startrow, int endRow)
 		{
@@ -266,8 +248,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFixedRow", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.GetFixedRow(ref startrow, ref endRow);
-			return returnValue;
+			return ocx.GetFixedRow(ref startrow, ref endRow);
 		}
 		public virtual void SetSelectMode(int sheet, int mode)
 		{
@@ -283,8 +264,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.GetSelectMode(sheet);
-			return returnValue;
+			return ocx.GetSelectMode(sheet);
 		}
 		public virtual void DrawGridLine(int startcol, int startrow, int endCol, int endRow, int type, int size, int colorindex)
 		{
@@ -332,8 +312,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFileName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = ocx.GetFileName();
-			return returnValue;
+			return ocx.GetFileName();
 		}
 		public virtual void closefile()
 		{
@@ -349,8 +328,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AppendSheetFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.AppendSheetFromFile(filename, start, count);
-			return returnValue;
+			return ocx.AppendSheetFromFile(filename, start, count);
 		}
 		public virtual void CopySheet(int dest, int src)
 		{
@@ -390,8 +368,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UnProtectSheet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.UnProtectSheet(index, pwd);
-			return returnValue;
+			return ocx.UnProtectSheet(index, pwd);
 		}
 		public virtual int IsSheetProtect(int index)
 		{
@@ -399,8 +376,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsSheetProtect", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.IsSheetProtect(index);
-			return returnValue;
+			return ocx.IsSheetProtect(index);
 		}
 		public virtual void SetScreenScale(int sheetindex, double scale)
 		{
@@ -424,8 +400,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportTextDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.ImportTextDlg();
-			return returnValue;
+			return ocx.ImportTextDlg();
 		}
 		public virtual int ImportTextFile(int type, string splitstr, string filename, int maxcols)
 		{
@@ -433,8 +408,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportTextFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.ImportTextFile(type, splitstr, filename, maxcols);
-			return returnValue;
+			return ocx.ImportTextFile(type, splitstr, filename, maxcols);
 		}
 		public virtual int ImportExcelDlg()
 		{
@@ -442,8 +416,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportExcelDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.ImportExcelDlg();
-			return returnValue;
+			return ocx.ImportExcelDlg();
 		}
 		public virtual int BacthExcelDlg()
 		{
@@ -451,8 +424,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BacthExcelDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.BacthExcelDlg();
-			return returnValue;
+			return ocx.BacthExcelDlg();
 		}
 		public virtual int ExportTextDlg()
 		{
@@ -460,8 +432,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportTextDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.ExportTextDlg();
-			return returnValue;
+			return ocx.ExportTextDlg();
 		}
 		public virtual int ExportHtmlFile(string filename)
 		{
@@ -469,8 +440,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportHtmlFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.ExportHtmlFile(filename);
-			return returnValue;
+			return ocx.ExportHtmlFile(filename);
 		}
 		public virtual int ExportTextFile(string splitstr, string filename, int valuestyle)
 		{
@@ -478,8 +448,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportTextFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.ExportTextFile(splitstr, filename, valuestyle);
-			return returnValue;
+			return ocx.ExportTextFile(splitstr, filename, valuestyle);
 		}
 		public virtual int ExportExcelDlg()
 		{
@@ -487,8 +456,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportExcelDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.ExportExcelDlg();
-			return returnValue;
+			return ocx.ExportExcelDlg();
 		}
 		public virtual void FindDialog(int withReplaceButton)
 		{
@@ -520,8 +488,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.AddImage(imagefile);
-			return returnValue;
+			return ocx.AddImage(imagefile);
 		}
 		public virtual void SetCellHyperLink(int col, int row, int sheet, string celltext, string url, string tip)
 		{
@@ -545,8 +512,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellNote", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = ocx.GetCellNote(col, row, sheet);
-			return returnValue;
+			return ocx.GetCellNote(col, row, sheet);
 		}
 		public virtual int GetTotalSheets()
 		{
@@ -554,8 +520,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTotalSheets", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.GetTotalSheets();
-			return returnValue;
+			return ocx.GetTotalSheets();
 		}
 		public virtual void SortCol(int assending, int col, int startcol, int startrow, int endCol, int endRow)
 		{
@@ -579,8 +544,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellHyperLink", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = ocx.GetCellHyperLink(col, row, sheet);
-			return returnValue;
+			return ocx.GetCellHyperLink(col, row, sheet);
 		}
 		public virtual void ShowSheetLabel(int show, int sheet)
 		{
@@ -596,8 +560,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSheetLabelState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.GetSheetLabelState(sheet);
-			return returnValue;
+			return ocx.GetSheetLabelState(sheet);
 		}
 		public virtual void ShowTopLabel(int show, int sheet)
 		{
@@ -613,8 +576,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetTopLabelState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.GetTopLabelState(sheet);
-			return returnValue;
+			return ocx.GetTopLabelState(sheet);
 		}
 		public virtual void ShowSideLabel(int show, int sheet)
 		{
@@ -630,8 +592,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSideLabelState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.GetSideLabelState(sheet);
-			return returnValue;
+			return ocx.GetSideLabelState(sheet);
 		}
 		public virtual void ShowVScroll(int show, int sheet)
 		{
@@ -647,8 +608,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVScrollState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.GetVScrollState(sheet);
-			return returnValue;
+			return ocx.GetVScrollState(sheet);
 		}
 		public virtual void ShowHScroll(int show, int sheet)
 		{
@@ -664,8 +624,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHScrollState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.GetHScrollState(sheet);
-			return returnValue;
+			return ocx.GetHScrollState(sheet);
 		}
 		public virtual void ShowGridLine(int show, int sheet)
 		{
@@ -681,8 +640,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetGridLineState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.GetGridLineState(sheet);
-			return returnValue;
+			return ocx.GetGridLineState(sheet);
 		}
 		public virtual void ShowPageBreak(int show)
 		{
@@ -698,8 +656,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageBreakState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.GetPageBreakState();
-			return returnValue;
+			return ocx.GetPageBreakState();
 		}
 		public virtual void SetSheetLabel(int sheet, string label)
 		{
@@ -715,8 +672,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSheetLabel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = ocx.GetSheetLabel(sheet);
-			return returnValue;
+			return ocx.GetSheetLabel(sheet);
 		}
 		public virtual int IsModified()
 		{
@@ -724,8 +680,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsModified", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.IsModified();
-			return returnValue;
+			return ocx.IsModified();
 		}
 		public virtual void SetDefaultRowHeight(int sheet, int type, int height)
 		{
@@ -757,8 +712,7 @@ namespace AxCELL50Lib
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsRowPageBreak", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.IsRowPageBreak(row);
-			return returnValue;
+			return ocx.IsRowPageBreak(row);
 		}
 		public virtual void SetDroplistCell(int col, int row, int sheet, string list, int option)
 		{

@@ -10,9 +10,7 @@ using System.Windows.Forms;
 		{
 			if (ocx == null)
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellNumType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			System.Int32 _retval;
-			_retval = ocx.GetCellNumType(col, row, sheet);
-			return _retval;
+			return ocx.GetCellNumType(col, row, sheet);
 		}
 		
 		public virtual void SetCellDigital(System.Int32 col, System.Int32 row, System.Int32 sheet, System.Int32 para)
@@ -28,9 +26,7 @@ using System.Windows.Forms;
 		{
 			if (ocx == null)
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellDigital", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			System.Int32 _retval;
-			_retval = ocx.GetCellDigital(col, row, sheet);
-			return _retval;
+			return ocx.GetCellDigital(col, row, sheet);
 		}
 		
 		public virtual void SetCellHideZero(System.Int32 col, System.Int32 row, System.Int32 sheet, System.Int32 para)

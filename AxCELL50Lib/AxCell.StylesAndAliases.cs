@@ -21,8 +21,7 @@ namespace AxCELL50Lib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintToDc", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.PrintToDc(lDc, sheet);
-            return returnValue;
+            return this.ocx.PrintToDc(lDc, sheet);
         }
         
         public virtual void AboutBox() {
@@ -36,40 +35,35 @@ namespace AxCELL50Lib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLastError", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetLastError();
-            return returnValue;
+            return this.ocx.GetLastError();
         }
         
         public virtual bool HasPicture(int lIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HasPicture", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.HasPicture(lIndex);
-            return returnValue;
+            return this.ocx.HasPicture(lIndex);
         }
         
         public virtual int GetPictureCount() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPictureCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetPictureCount();
-            return returnValue;
+            return this.ocx.GetPictureCount();
         }
         
         public virtual int PrintGetDuplex() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintGetDuplex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.PrintGetDuplex();
-            return returnValue;
+            return this.ocx.PrintGetDuplex();
         }
         
         public virtual int GetCellLimitText(int col, int row, int sheet) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellLimitText", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetCellLimitText(col, row, sheet);
-            return returnValue;
+            return this.ocx.GetCellLimitText(col, row, sheet);
         }
         
         public virtual void IgnoreImgDimension(int ignore) {
@@ -83,32 +77,28 @@ namespace AxCELL50Lib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintGetHeaderFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.PrintGetHeaderFont(ref font, ref size, ref style, ref color);
-            return returnValue;
+            return this.ocx.PrintGetHeaderFont(ref font, ref size, ref style, ref color);
         }
         
         public virtual string SetDroplistCellKey(int col, int row, int sheet, string key) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDroplistCellKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.SetDroplistCellKey(col, row, sheet, key);
-            return returnValue;
+            return this.ocx.SetDroplistCellKey(col, row, sheet, key);
         }
         
         public virtual string GetDroplistCellKey(int col, int row, int sheet) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDroplistCellKey", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetDroplistCellKey(col, row, sheet);
-            return returnValue;
+            return this.ocx.GetDroplistCellKey(col, row, sheet);
         }
         
         public virtual bool IsCellEditing(int col, int row) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsCellEditing", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsCellEditing(col, row);
-            return returnValue;
+            return this.ocx.IsCellEditing(col, row);
         }
         
         public virtual void ClearTrashData() {
@@ -122,32 +112,28 @@ namespace AxCELL50Lib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintSetBlank", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.PrintSetBlank(lheiht);
-            return returnValue;
+            return this.ocx.PrintSetBlank(lheiht);
         }
         
         public virtual string SetHelpFunsPos(string posName) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetHelpFunsPos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.SetHelpFunsPos(posName);
-            return returnValue;
+            return this.ocx.SetHelpFunsPos(posName);
         }
         
         public virtual int SetCellControl(int lControl) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellControl", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SetCellControl(lControl);
-            return returnValue;
+            return this.ocx.SetCellControl(lControl);
         }
         
         public virtual string PrintGetPrintRange(ref int printType) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintGetPrintRange", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.PrintGetPrintRange(ref printType);
-            return returnValue;
+            return this.ocx.PrintGetPrintRange(ref printType);
         }
         
         public virtual void SetEventProcessed(bool bProcessed) {
@@ -161,56 +147,49 @@ namespace AxCELL50Lib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetCellStyle(lStyle, bSet);
-            return returnValue;
+            return this.ocx.SetCellStyle(lStyle, bSet);
         }
         
         public virtual bool SetSingleCellStyle(int col, int row, int sheet, int lStyle, bool bSet) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSingleCellStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetSingleCellStyle(col, row, sheet, lStyle, bSet);
-            return returnValue;
+            return this.ocx.SetSingleCellStyle(col, row, sheet, lStyle, bSet);
         }
         
         public virtual int GetCellImage(int col, int row, int sheet, ref int imageindex, ref int style, ref int halign, ref int valign) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetCellImage(col, row, sheet, ref imageindex, ref style, ref halign, ref valign);
-            return returnValue;
+            return this.ocx.GetCellImage(col, row, sheet, ref imageindex, ref style, ref halign, ref valign);
         }
         
         public virtual int ExportSheetToImage(int sheet, string filename) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportSheetToImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ExportSheetToImage(sheet, filename);
-            return returnValue;
+            return this.ocx.ExportSheetToImage(sheet, filename);
         }
         
         public virtual int GetBackImage(int sheet, ref int imageindex, ref int option) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBackImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetBackImage(sheet, ref imageindex, ref option);
-            return returnValue;
+            return this.ocx.GetBackImage(sheet, ref imageindex, ref option);
         }
         
         public virtual bool SetChartYMinMax(int type, double min, double max, int index, int sheet) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetChartYMinMax", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetChartYMinMax(type, min, max, index, sheet);
-            return returnValue;
+            return this.ocx.SetChartYMinMax(type, min, max, index, sheet);
         }
         
         public virtual bool PrintSetPrintCollate(bool bCollate) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintSetPrintCollate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.PrintSetPrintCollate(bCollate);
-            return returnValue;
+            return this.ocx.PrintSetPrintCollate(bCollate);
         }
         
         public virtual void SetRadioCell2(int col, int row, int sheet, string list, int lStyle) {
@@ -259,16 +238,14 @@ namespace AxCELL50Lib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetFixedRangeStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SetFixedRangeStyle(lStyle);
-            return returnValue;
+            return this.ocx.SetFixedRangeStyle(lStyle);
         }
         
         public virtual string SaveToBase64Str() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveToBase64Str", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.SaveToBase64Str();
-            return returnValue;
+            return this.ocx.SaveToBase64Str();
         }
         
         public virtual void ReadFromBase64Str(string strBase64) {
@@ -296,8 +273,7 @@ namespace AxCELL50Lib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellBankRoundType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetCellBankRoundType(col, row, sheet);
-            return returnValue;
+            return this.ocx.GetCellBankRoundType(col, row, sheet);
         }
         
         public virtual void SetCellSignDigital(int col, int row, int sheet, int signDigital) {
@@ -311,8 +287,7 @@ namespace AxCELL50Lib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetRangeData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetRangeData(sheet, startcol, startrow, data, flag);
-            return returnValue;
+            return this.ocx.SetRangeData(sheet, startcol, startrow, data, flag);
         }
         
         public virtual void PrintSetPageMode(int mode) {
@@ -326,8 +301,7 @@ namespace AxCELL50Lib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportUcBmpFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ExportUcBmpFile(filename, dpi, bSingle);
-            return returnValue;
+            return this.ocx.ExportUcBmpFile(filename, dpi, bSingle);
         }
         
         public virtual void ShowCurPageInFormulaBar(bool bShow) {
@@ -341,8 +315,7 @@ namespace AxCELL50Lib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectedFloatImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetSelectedFloatImage(sheet);
-            return returnValue;
+            return this.ocx.GetSelectedFloatImage(sheet);
         }
         
         public virtual void SetCellEnableEdit(int col, int row, int sheet, int lEdit) {
@@ -356,8 +329,7 @@ namespace AxCELL50Lib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVersionStr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetVersionStr();
-            return returnValue;
+            return this.ocx.GetVersionStr();
         }
         
         public virtual void SetSheetVisible(int sheet, bool bVisible) {
@@ -371,32 +343,28 @@ namespace AxCELL50Lib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsSheetVisible", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsSheetVisible(sheet);
-            return returnValue;
+            return this.ocx.IsSheetVisible(sheet);
         }
         
         public virtual bool SetSheetLabelAlias(int sheet, string alias) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSheetLabelAlias", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetSheetLabelAlias(sheet, alias);
-            return returnValue;
+            return this.ocx.SetSheetLabelAlias(sheet, alias);
         }
         
         public virtual bool ShowSheetLabelAlias(bool bShow) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowSheetLabelAlias", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ShowSheetLabelAlias(bShow);
-            return returnValue;
+            return this.ocx.ShowSheetLabelAlias(bShow);
         }
         
         public virtual bool ChangeSheetLabelAlias(int sheet, string alias) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChangeSheetLabelAlias", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.ChangeSheetLabelAlias(sheet, alias);
-            return returnValue;
+            return this.ocx.ChangeSheetLabelAlias(sheet, alias);
         }
         
         public virtual void DeleteSheetLabelAlias(int sheet) {
@@ -410,8 +378,7 @@ namespace AxCELL50Lib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSheetLabelAlias", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetSheetLabelAlias(sheet);
-            return returnValue;
+            return this.ocx.GetSheetLabelAlias(sheet);
         }
         
         public virtual void PrintSetMergedCellMode(int lmode) {
@@ -425,64 +392,56 @@ namespace AxCELL50Lib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsShowSheetLabelAlias", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsShowSheetLabelAlias();
-            return returnValue;
+            return this.ocx.IsShowSheetLabelAlias();
         }
         
         public virtual string PrintGetPaperSource() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintGetPaperSource", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.PrintGetPaperSource();
-            return returnValue;
+            return this.ocx.PrintGetPaperSource();
         }
         
         public virtual bool PrintSetPaperSource(string source) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintSetPaperSource", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.PrintSetPaperSource(source);
-            return returnValue;
+            return this.ocx.PrintSetPaperSource(source);
         }
         
         public virtual string PrintGetAllPaperSource() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("PrintGetAllPaperSource", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.PrintGetAllPaperSource();
-            return returnValue;
+            return this.ocx.PrintGetAllPaperSource();
         }
         
         public virtual string GetAllFormulas() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllFormulas", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetAllFormulas();
-            return returnValue;
+            return this.ocx.GetAllFormulas();
         }
         
         public virtual string SetAllFormulas(string source, bool bfile) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetAllFormulas", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.SetAllFormulas(source, bfile);
-            return returnValue;
+            return this.ocx.SetAllFormulas(source, bfile);
         }
         
         public virtual bool SetChartDataArea2(int col1, int row1, int col2, int row2, int areasheet, int chartIndex, int chartsheet) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetChartDataArea2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.SetChartDataArea2(col1, row1, col2, row2, areasheet, chartIndex, chartsheet);
-            return returnValue;
+            return this.ocx.SetChartDataArea2(col1, row1, col2, row2, areasheet, chartIndex, chartsheet);
         }
         
         public virtual bool GetChartDataArea2(ref int col1, ref int row1, ref int col2, ref int row2, ref int areasheet, int chartIndex, int chartsheet) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetChartDataArea2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.GetChartDataArea2(ref col1, ref row1, ref col2, ref row2, ref areasheet, chartIndex, chartsheet);
-            return returnValue;
+            return this.ocx.GetChartDataArea2(ref col1, ref row1, ref col2, ref row2, ref areasheet, chartIndex, chartsheet);
         }
         
         public virtual void InsertCleanCol(int startcol, int count, int sheetindex) {
@@ -524,8 +483,7 @@ namespace AxCELL50Lib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellPasswordChar", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetCellPasswordChar(col, row, sheet);
-            return returnValue;
+            return this.ocx.GetCellPasswordChar(col, row, sheet);
         }
         
         public virtual void SetChartPrint(int print, int chartIndex, int sheet) {
@@ -553,8 +511,7 @@ namespace AxCELL50Lib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RSDefXmlSet", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.RSDefXmlSet(name, xmlsrc, flag);
-            return returnValue;
+            return this.ocx.RSDefXmlSet(name, xmlsrc, flag);
         }
         
         public virtual void SetWorkbookXLineEnable(bool bEnable) {
@@ -568,8 +525,7 @@ namespace AxCELL50Lib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsWorkbookXLineEnable", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsWorkbookXLineEnable();
-            return returnValue;
+            return this.ocx.IsWorkbookXLineEnable();
         }
         
         public virtual void InsertCleanRow(int startrow, int count, int sheetindex) {
@@ -597,16 +553,14 @@ namespace AxCELL50Lib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShowExpr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetShowExpr(index);
-            return returnValue;
+            return this.ocx.GetShowExpr(index);
         }
         
         public virtual int GetCellShowExpr(int col, int row, int sheet) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellShowExpr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetCellShowExpr(col, row, sheet);
-            return returnValue;
+            return this.ocx.GetCellShowExpr(col, row, sheet);
         }
         
         public virtual void SetShowExprEnabled(int sheet, bool bEnable) {
@@ -620,24 +574,21 @@ namespace AxCELL50Lib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsShowExprEnabled", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.IsShowExprEnabled(sheet);
-            return returnValue;
+            return this.ocx.IsShowExprEnabled(sheet);
         }
         
         public virtual int SetCellTextLineSpace(int col, int row, int sheet, double linespace) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellTextLineSpace", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SetCellTextLineSpace(col, row, sheet, linespace);
-            return returnValue;
+            return this.ocx.SetCellTextLineSpace(col, row, sheet, linespace);
         }
         
         public virtual int GetCellTextLineSpace(int col, int row, int sheet) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellTextLineSpace", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetCellTextLineSpace(col, row, sheet);
-            return returnValue;
+            return this.ocx.GetCellTextLineSpace(col, row, sheet);
         }
     }
 }
