@@ -86,8 +86,8 @@ namespace Tests
             Row("B", "2020-01-15", 1000);
             var bll = new ZALVIZA.BLL.PersonAmount();
 
-            Assert.Equal(130m, bll.GetBlance("A", new DateTime(2020, 1, 1), new DateTime(2020, 1, 31)).Personnal);
-            Assert.Equal(0m, bll.GetBlance("C", new DateTime(2020, 1, 1), new DateTime(2020, 1, 31)).Personnal);
+            Assert.Equal(130m, bll.GetBalance("A", new DateTime(2020, 1, 1), new DateTime(2020, 1, 31)).Personal);
+            Assert.Equal(0m, bll.GetBalance("C", new DateTime(2020, 1, 1), new DateTime(2020, 1, 31)).Personal);
         }
     }
 }

@@ -26,12 +26,10 @@ namespace ZALVIZA
         public static decimal Accrual(string Identification, DateTime StartTime, DateTime EndTime)
         {
             RateInfo rateInfoBLL = new RateInfo();
-            DataSet ds_rateInfo = new DataSet();
-            ds_rateInfo = rateInfoBLL.GetAllList();
+            DataSet ds_rateInfo = rateInfoBLL.GetAllList();
 
             PersonAmount personAmountBLL = new PersonAmount();
-            DataSet ds_personAmount = new DataSet();
-            ds_personAmount = personAmountBLL.GetList("Identification='" + (Identification ?? string.Empty).Replace("'", "''") + "'");
+            DataSet ds_personAmount = personAmountBLL.GetList("Identification='" + (Identification ?? string.Empty).Replace("'", "''") + "'");
 
             //计息事件时间表
             DataTable dt_Time = new DataTable();
@@ -50,38 +48,35 @@ namespace ZALVIZA
             dt_Time.Rows.Add(EndTime);
 
             //时间升序排列, 只取 StartTime 至 EndTime 之间的事件
-            DataTable dt_Temp = dt_Time.Copy();
             DataView dView = dt_Time.DefaultView;
             dView.Sort = "AccrualDate";
             dView.RowFilter = "AccrualDate >= #" + StartTime.ToString("o", CultureInfo.InvariantCulture) + "# and AccrualDate <= #" + EndTime.ToString("o", CultureInfo.InvariantCulture) + "#";
-            dt_Temp = dView.ToTable();
+            DataTable dt_SortedTime = dView.ToTable();
 
 
             //计算利息
             decimal Accrual = 0;
-            decimal AccrualException = 0;
+            decimal IntervalAccrual = 0;
 
-            for (int i = 0; i <= dt_Temp.Rows.Count - 1; i++)
+            for (int i = 0; i <= dt_SortedTime.Rows.Count - 1; i++)
             {
-                AccrualException = 0;
-                AccrualException = 0;
-                if (i == 0) AccrualException = 0;
+                IntervalAccrual = 0;
+                if (i == 0) IntervalAccrual = 0;
                 else
                 {
-                    decimal Amount = 0;
-                    Amount = personAmountBLL.GetBlance(Identification, DateTime.Parse("1900/1/1"), DateTime.Parse(dt_Temp.Rows[i]["AccrualDate"].ToString()).AddDays(-1)).Personnal;
+                    decimal Amount = personAmountBLL.GetBalance(Identification, DateTime.Parse("1900/1/1"), DateTime.Parse(dt_SortedTime.Rows[i]["AccrualDate"].ToString()).AddDays(-1)).Personal;
 
                     foreach (DataRow dr_rateTime in ds_rateInfo.Tables[0].Rows)
-                        if ((DateTime.Parse(dt_Temp.Rows[i]["AccrualDate"].ToString()) >= DateTime.Parse(dr_rateTime["StartTime"].ToString()) && (DateTime.Parse(dt_Temp.Rows[i]["AccrualDate"].ToString()) <= DateTime.Parse(dr_rateTime["EndTime"].ToString()))))
+                        if ((DateTime.Parse(dt_SortedTime.Rows[i]["AccrualDate"].ToString()) >= DateTime.Parse(dr_rateTime["StartTime"].ToString()) && (DateTime.Parse(dt_SortedTime.Rows[i]["AccrualDate"].ToString()) <= DateTime.Parse(dr_rateTime["EndTime"].ToString()))))
                         {
-                            if (DateTime.IsLeapYear(DateTime.Parse(dt_Temp.Rows[i]["AccrualDate"].ToString()).Year))
-                                AccrualException = Math.Round(Amount * Tools.Days(DateTime.Parse(dt_Temp.Rows[i]["AccrualDate"].ToString()), DateTime.Parse(dt_Temp.Rows[i - 1]["AccrualDate"].ToString())) * decimal.Parse(dr_rateTime["Rate"].ToString()) / 100 / 366, 2);
+                            if (DateTime.IsLeapYear(DateTime.Parse(dt_SortedTime.Rows[i]["AccrualDate"].ToString()).Year))
+                                IntervalAccrual = Math.Round(Amount * Tools.Days(DateTime.Parse(dt_SortedTime.Rows[i]["AccrualDate"].ToString()), DateTime.Parse(dt_SortedTime.Rows[i - 1]["AccrualDate"].ToString())) * decimal.Parse(dr_rateTime["Rate"].ToString()) / 100 / 366, 2);
                             else
-                                AccrualException = Math.Round(Amount * Tools.Days(DateTime.Parse(dt_Temp.Rows[i]["AccrualDate"].ToString()), DateTime.Parse(dt_Temp.Rows[i - 1]["AccrualDate"].ToString())) * decimal.Parse(dr_rateTime["Rate"].ToString()) / 100 / 365, 2);
+                                IntervalAccrual = Math.Round(Amount * Tools.Days(DateTime.Parse(dt_SortedTime.Rows[i]["AccrualDate"].ToString()), DateTime.Parse(dt_SortedTime.Rows[i - 1]["AccrualDate"].ToString())) * decimal.Parse(dr_rateTime["Rate"].ToString()) / 100 / 365, 2);
                         }
                 }
 
-                Accrual = Accrual + AccrualException;
+                Accrual = Accrual + IntervalAccrual;
             }
 
             return Accrual;

@@ -33,15 +33,15 @@ namespace ZALVIZA.BLL
         /// <param name="Identification">证件号码</param>
         /// <param name="StartTime">开始日期</param>
         /// <param name="EndTime">结束日期</param>
-        public ZALVIZA.Model.Blance GetBlance(string Identification, DateTime StartTime, DateTime EndTime)
+        public ZALVIZA.Model.Balance GetBalance(string Identification, DateTime StartTime, DateTime EndTime)
         {
             string strSql = "select coalesce(sum(PersonCredit),0)-coalesce(sum(PersonDebit),0) from PersonAmount where Identification=@Identification and AccurrenceDate between @StartTime and @EndTime";
             DataSet ds = DbHelperSQL.Query(strSql,
                 new NpgsqlParameter("@Identification", Identification),
                 new NpgsqlParameter("@StartTime", NpgsqlDbType.Date) { Value = StartTime },
                 new NpgsqlParameter("@EndTime", NpgsqlDbType.Date) { Value = EndTime });
-            ZALVIZA.Model.Blance model = new ZALVIZA.Model.Blance();
-            model.Personnal = Convert.ToDecimal(ds.Tables[0].Rows[0][0]);
+            ZALVIZA.Model.Balance model = new ZALVIZA.Model.Balance();
+            model.Personal = Convert.ToDecimal(ds.Tables[0].Rows[0][0]);
             return model;
         }
     }

@@ -10,18 +10,18 @@ namespace ZALVIZA.Model
     /// 余额对像
     /// </summary>
     [Serializable]
-    public class Blance
+    public class Balance
     {
-        public Blance() { }
+        public Balance() { }
         #region Model
-        private decimal _personnal = 0;
+        private decimal _personal = 0;
         /// <summary>
         /// 个人部分余额
         /// </summary>
-        public decimal Personnal
+        public decimal Personal
         {
-            set { _personnal = value; }
-            get { return _personnal; }
+            set { _personal = value; }
+            get { return _personal; }
         }
         #endregion Model
     }
