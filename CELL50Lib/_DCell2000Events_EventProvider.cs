@@ -34,12 +34,9 @@ namespace CELL50Lib {
         /// </summary>
         private void Init() {
             IConnectionPoint tempConnectionPoint = null;
-            // The Guid(byte[]) constructor needs exactly 16 bytes. These bytes identify the
-            // outgoing interface whose connection point the container is asked for, so changing
-            // any of them asks for a different interface.
-            Guid tempEventsGuid = new Guid(new Byte[] { 0x3C, 0x64, 
-                0x3A, 0xF5, 0xAE, 0x65, 0x47, 0x41, 0x9A, 0xAC, 0x1E, 
-                0x28, 0x94, 0x74, 0xD7, 0x47 });
+            // The IID of _DCell2000Events identifies the outgoing interface whose connection point
+            // the container is asked for.
+            Guid tempEventsGuid = typeof(_DCell2000Events).GUID;
             // FindConnectionPoint takes the identifier by ref because the interop signature
             // declares it so. If the container does not support the interface, the call throws and
             // neither field below is assigned. m_ConnectionPoint then stays null and the next add_
