@@ -67,34 +67,34 @@ namespace CELL50Lib
         public _DCell2000Events_AllowMergeEventHandler m_AllowMergeDelegate;
         public _DCell2000Events_AllowDropEventHandler m_AllowDropDelegate;
 
-        public void AllowEditSheetLabel(int a, ref int b)
+        public void AllowEditSheetLabel(int sheet, ref int approve)
         {
-            if (m_AllowEditSheetLabelDelegate != null) { m_AllowEditSheetLabelDelegate(a, ref b); return; }
+            if (m_AllowEditSheetLabelDelegate != null) { m_AllowEditSheetLabelDelegate(sheet, ref approve); return; }
         }
 
-        public void ChangeCell(int a, int b, string c)
+        public void ChangeCell(int col, int row, string text)
         {
-            if (m_ChangeCellDelegate != null) { m_ChangeCellDelegate(a, b, c); return; }
+            if (m_ChangeCellDelegate != null) { m_ChangeCellDelegate(col, row, text); return; }
         }
 
-        public void CompageExpanded(int a, int b, int c, int d)
+        public void CompageExpanded(int type, int start, int end, int expand)
         {
-            if (m_CompageExpandedDelegate != null) { m_CompageExpandedDelegate(a, b, c, d); return; }
+            if (m_CompageExpandedDelegate != null) { m_CompageExpandedDelegate(type, start, end, expand); return; }
         }
 
-        public void ChartItemActived(int a, int b, int c)
+        public void ChartItemActived(int col, int row, int sheet)
         {
-            if (m_ChartItemActivedDelegate != null) { m_ChartItemActivedDelegate(a, b, c); return; }
+            if (m_ChartItemActivedDelegate != null) { m_ChartItemActivedDelegate(col, row, sheet); return; }
         }
 
-        public void ChartSeriesActived(int a, int b, int c, int d, int e)
+        public void ChartSeriesActived(int col1, int row1, int col2, int row2, int sheet)
         {
-            if (m_ChartSeriesActivedDelegate != null) { m_ChartSeriesActivedDelegate(a, b, c, d, e); return; }
+            if (m_ChartSeriesActivedDelegate != null) { m_ChartSeriesActivedDelegate(col1, row1, col2, row2, sheet); return; }
         }
 
-        public void OnBeforePrintOnePage(int a, int b)
+        public void OnBeforePrintOnePage(int PageNo, int TotalPages)
         {
-            if (m_OnBeforePrintOnePageDelegate != null) { m_OnBeforePrintOnePageDelegate(a, b); return; }
+            if (m_OnBeforePrintOnePageDelegate != null) { m_OnBeforePrintOnePageDelegate(PageNo, TotalPages); return; }
         }
 
         public void OnAfterPrintOnePage()
@@ -102,274 +102,274 @@ namespace CELL50Lib
             if (m_OnAfterPrintOnePageDelegate != null) { m_OnAfterPrintOnePageDelegate(); return; }
         }
 
-        public void CalcFuncEx(int a, int b, int c, string d, int e, int f)
+        public void CalcFuncEx(int col, int row, int sheet, string name, int rettype, int paramnum)
         {
-            if (m_CalcFuncExDelegate != null) { m_CalcFuncExDelegate(a, b, c, d, e, f); return; }
+            if (m_CalcFuncExDelegate != null) { m_CalcFuncExDelegate(col, row, sheet, name, rettype, paramnum); return; }
         }
 
-        public void DroptreeItemSelected(int a, int b, int c, string d, ref bool e)
+        public void DroptreeItemSelected(int col, int row, int sheet, string szItemData, ref bool bAccepted)
         {
-            if (m_DroptreeItemSelectedDelegate != null) { m_DroptreeItemSelectedDelegate(a, b, c, d, ref e); return; }
+            if (m_DroptreeItemSelectedDelegate != null) { m_DroptreeItemSelectedDelegate(col, row, sheet, szItemData, ref bAccepted); return; }
         }
 
-        public void FormulaEdit(int a, int b, string c)
+        public void FormulaEdit(int col, int row, string formula)
         {
-            if (m_FormulaEditDelegate != null) { m_FormulaEditDelegate(a, b, c); return; }
+            if (m_FormulaEditDelegate != null) { m_FormulaEditDelegate(col, row, formula); return; }
         }
 
-        public void OnAddFloatImage(int a, string b, int c)
+        public void OnAddFloatImage(int sheet, string name, int imgindex)
         {
-            if (m_OnAddFloatImageDelegate != null) { m_OnAddFloatImageDelegate(a, b, c); return; }
+            if (m_OnAddFloatImageDelegate != null) { m_OnAddFloatImageDelegate(sheet, name, imgindex); return; }
         }
 
-        public void OnDelFloatImage(int a, string b, int c)
+        public void OnDelFloatImage(int sheet, string name, int imgindex)
         {
-            if (m_OnDelFloatImageDelegate != null) { m_OnDelFloatImageDelegate(a, b, c); return; }
+            if (m_OnDelFloatImageDelegate != null) { m_OnDelFloatImageDelegate(sheet, name, imgindex); return; }
         }
 
-        public void OnSelectFloatImage(int a, string b, int c)
+        public void OnSelectFloatImage(int sheet, string name, int imgindex)
         {
-            if (m_OnSelectFloatImageDelegate != null) { m_OnSelectFloatImageDelegate(a, b, c); return; }
+            if (m_OnSelectFloatImageDelegate != null) { m_OnSelectFloatImageDelegate(sheet, name, imgindex); return; }
         }
 
-        public void InputCellFormula(int a, int b, int c, string d)
+        public void InputCellFormula(int col, int row, int sheet, string formula)
         {
-            if (m_InputCellFormulaDelegate != null) { m_InputCellFormulaDelegate(a, b, c, d); return; }
+            if (m_InputCellFormulaDelegate != null) { m_InputCellFormulaDelegate(col, row, sheet, formula); return; }
         }
 
-        public void ChartItemSelected(int a, int b, int c, int d)
+        public void ChartItemSelected(int sheet, int chartIndex, int series, int point)
         {
-            if (m_ChartItemSelectedDelegate != null) { m_ChartItemSelectedDelegate(a, b, c, d); return; }
+            if (m_ChartItemSelectedDelegate != null) { m_ChartItemSelectedDelegate(sheet, chartIndex, series, point); return; }
         }
 
-        public void OnCopy(int a, int b, int c, int d, ref int e)
+        public void OnCopy(int col1, int row1, int col2, int row2, ref int approve)
         {
-            if (m_OnCopyDelegate != null) { m_OnCopyDelegate(a, b, c, d, ref e); return; }
+            if (m_OnCopyDelegate != null) { m_OnCopyDelegate(col1, row1, col2, row2, ref approve); return; }
         }
 
-        public void OnCut(int a, int b, int c, int d, ref int e)
+        public void OnCut(int col1, int row1, int col2, int row2, ref int approve)
         {
-            if (m_OnCutDelegate != null) { m_OnCutDelegate(a, b, c, d, ref e); return; }
+            if (m_OnCutDelegate != null) { m_OnCutDelegate(col1, row1, col2, row2, ref approve); return; }
         }
 
-        public void OnPaste(int a, int b, ref int c)
+        public void OnPaste(int col, int row, ref int approve)
         {
-            if (m_OnPasteDelegate != null) { m_OnPasteDelegate(a, b, ref c); return; }
+            if (m_OnPasteDelegate != null) { m_OnPasteDelegate(col, row, ref approve); return; }
         }
 
-        public void KeyDown2(int a, int b, int c, int d, int e, ref int f)
+        public void KeyDown2(int col, int row, int sheet, int keycode, int shift, ref int approve)
         {
-            if (m_KeyDown2Delegate != null) { m_KeyDown2Delegate(a, b, c, d, e, ref f); return; }
+            if (m_KeyDown2Delegate != null) { m_KeyDown2Delegate(col, row, sheet, keycode, shift, ref approve); return; }
         }
 
-        public void OnChar(int a, int b, int c, int d, ref int e)
+        public void OnChar(int col, int row, int sheet, int nchar, ref int approve)
         {
-            if (m_OnCharDelegate != null) { m_OnCharDelegate(a, b, c, d, ref e); return; }
+            if (m_OnCharDelegate != null) { m_OnCharDelegate(col, row, sheet, nchar, ref approve); return; }
         }
 
-        public void PagesetFinish(int a)
+        public void PagesetFinish(int loption)
         {
-            if (m_PagesetFinishDelegate != null) { m_PagesetFinishDelegate(a); return; }
+            if (m_PagesetFinishDelegate != null) { m_PagesetFinishDelegate(loption); return; }
         }
 
-        public void StartExtend(int a, int b, int c, int d, int e)
+        public void StartExtend(int col1, int row1, int col2, int row2, int sheet)
         {
-            if (m_StartExtendDelegate != null) { m_StartExtendDelegate(a, b, c, d, e); return; }
+            if (m_StartExtendDelegate != null) { m_StartExtendDelegate(col1, row1, col2, row2, sheet); return; }
         }
 
-        public void EndSizeRow(int a, int b, int c)
+        public void EndSizeRow(int r1, int r2, int height)
         {
-            if (m_EndSizeRowDelegate != null) { m_EndSizeRowDelegate(a, b, c); return; }
+            if (m_EndSizeRowDelegate != null) { m_EndSizeRowDelegate(r1, r2, height); return; }
         }
 
-        public void EndSizeCol(int a, int b, int c)
+        public void EndSizeCol(int c1, int c2, int width)
         {
-            if (m_EndSizeColDelegate != null) { m_EndSizeColDelegate(a, b, c); return; }
+            if (m_EndSizeColDelegate != null) { m_EndSizeColDelegate(c1, c2, width); return; }
         }
 
-        public void AfterPaste(int a, int b, int c, int d, int e)
+        public void AfterPaste(int sheet, int c1, int r1, int c2, int r2)
         {
-            if (m_AfterPasteDelegate != null) { m_AfterPasteDelegate(a, b, c, d, e); return; }
+            if (m_AfterPasteDelegate != null) { m_AfterPasteDelegate(sheet, c1, r1, c2, r2); return; }
         }
 
-        public void EndExtend(int a, int b, int c, int d, int e)
+        public void EndExtend(int col1, int row1, int col2, int row2, int sheet)
         {
-            if (m_EndExtendDelegate != null) { m_EndExtendDelegate(a, b, c, d, e); return; }
+            if (m_EndExtendDelegate != null) { m_EndExtendDelegate(col1, row1, col2, row2, sheet); return; }
         }
 
-        public void BeforeSheetChange(int a, int b)
+        public void BeforeSheetChange(int CurPage, int NewPage)
         {
-            if (m_BeforeSheetChangeDelegate != null) { m_BeforeSheetChangeDelegate(a, b); return; }
+            if (m_BeforeSheetChangeDelegate != null) { m_BeforeSheetChangeDelegate(CurPage, NewPage); return; }
         }
 
-        public void KeyUp(int a, int b, int c, int d, int e)
+        public void KeyUp(int col, int row, int sheet, int keycode, int shift)
         {
-            if (m_KeyUpDelegate != null) { m_KeyUpDelegate(a, b, c, d, e); return; }
+            if (m_KeyUpDelegate != null) { m_KeyUpDelegate(col, row, sheet, keycode, shift); return; }
         }
 
-        public void KeyDown(ref short a, short b)
+        public void KeyDown(ref short keycode, short shift)
         {
-            if (m_KeyDownDelegate != null) { m_KeyDownDelegate(ref a, b); return; }
+            if (m_KeyDownDelegate != null) { m_KeyDownDelegate(ref keycode, shift); return; }
         }
 
-        public void DropCellSelected(int a, int b)
+        public void DropCellSelected(int col, int row)
         {
-            if (m_DropCellSelectedDelegate != null) { m_DropCellSelectedDelegate(a, b); return; }
+            if (m_DropCellSelectedDelegate != null) { m_DropCellSelectedDelegate(col, row); return; }
         }
 
-        public void CheckCellChanged(int a, int b)
+        public void CheckCellChanged(int col, int row)
         {
-            if (m_CheckCellChangedDelegate != null) { m_CheckCellChangedDelegate(a, b); return; }
+            if (m_CheckCellChangedDelegate != null) { m_CheckCellChangedDelegate(col, row); return; }
         }
 
-        public void AllowMove(int a, int b, int c, int d, ref int e)
+        public void AllowMove(int oldcol, int oldrow, int newcol, int newrow, ref int approve)
         {
-            if (m_AllowMoveDelegate != null) { m_AllowMoveDelegate(a, b, c, d, ref e); return; }
+            if (m_AllowMoveDelegate != null) { m_AllowMoveDelegate(oldcol, oldrow, newcol, newrow, ref approve); return; }
         }
 
-        public void AllowSizeCol(int a, int b, ref int c)
+        public void AllowSizeCol(int col, int row, ref int approve)
         {
-            if (m_AllowSizeColDelegate != null) { m_AllowSizeColDelegate(a, b, ref c); return; }
+            if (m_AllowSizeColDelegate != null) { m_AllowSizeColDelegate(col, row, ref approve); return; }
         }
 
-        public void AllowInputFormula(int a, int b, ref int c)
+        public void AllowInputFormula(int col, int row, ref int approve)
         {
-            if (m_AllowInputFormulaDelegate != null) { m_AllowInputFormulaDelegate(a, b, ref c); return; }
+            if (m_AllowInputFormulaDelegate != null) { m_AllowInputFormulaDelegate(col, row, ref approve); return; }
         }
 
-        public void AllowEditCell(int a, int b, ref int c)
+        public void AllowEditCell(int col, int row, ref int approve)
         {
-            if (m_AllowEditCellDelegate != null) { m_AllowEditCellDelegate(a, b, ref c); return; }
+            if (m_AllowEditCellDelegate != null) { m_AllowEditCellDelegate(col, row, ref approve); return; }
         }
 
-        public void AllowDelCell(int a, int b, ref int c)
+        public void AllowDelCell(int col, int row, ref int approve)
         {
-            if (m_AllowDelCellDelegate != null) { m_AllowDelCellDelegate(a, b, ref c); return; }
+            if (m_AllowDelCellDelegate != null) { m_AllowDelCellDelegate(col, row, ref approve); return; }
         }
 
-        public void AllowChartGuide(int a, int b, ref int c)
+        public void AllowChartGuide(int col, int row, ref int approve)
         {
-            if (m_AllowChartGuideDelegate != null) { m_AllowChartGuideDelegate(a, b, ref c); return; }
+            if (m_AllowChartGuideDelegate != null) { m_AllowChartGuideDelegate(col, row, ref approve); return; }
         }
 
-        public void LeftColChange(int a, int b)
+        public void LeftColChange(int oldcol, int newcol)
         {
-            if (m_LeftColChangeDelegate != null) { m_LeftColChangeDelegate(a, b); return; }
+            if (m_LeftColChangeDelegate != null) { m_LeftColChangeDelegate(oldcol, newcol); return; }
         }
 
-        public void TopRowChange(int a, int b)
+        public void TopRowChange(int oldrow, int newrow)
         {
-            if (m_TopRowChangeDelegate != null) { m_TopRowChangeDelegate(a, b); return; }
+            if (m_TopRowChangeDelegate != null) { m_TopRowChangeDelegate(oldrow, newrow); return; }
         }
 
-        public void MouseLClick(int a, int b, int c)
+        public void MouseLClick(int col, int row, int updn)
         {
-            if (m_MouseLClickDelegate != null) { m_MouseLClickDelegate(a, b, c); return; }
+            if (m_MouseLClickDelegate != null) { m_MouseLClickDelegate(col, row, updn); return; }
         }
 
-        public void MouseRClick(int a, int b, int c)
+        public void MouseRClick(int col, int row, int updn)
         {
-            if (m_MouseRClickDelegate != null) { m_MouseRClickDelegate(a, b, c); return; }
+            if (m_MouseRClickDelegate != null) { m_MouseRClickDelegate(col, row, updn); return; }
         }
 
-        public void MouseDClick(int a, int b)
+        public void MouseDClick(int col, int row)
         {
-            if (m_MouseDClickDelegate != null) { m_MouseDClickDelegate(a, b); return; }
+            if (m_MouseDClickDelegate != null) { m_MouseDClickDelegate(col, row); return; }
         }
 
-        public void MouseMoving(int a, int b, int c, int d, int e)
+        public void MouseMoving(int nFlags, int col, int row, int x, int y)
         {
-            if (m_MouseMovingDelegate != null) { m_MouseMovingDelegate(a, b, c, d, e); return; }
+            if (m_MouseMovingDelegate != null) { m_MouseMovingDelegate(nFlags, col, row, x, y); return; }
         }
 
-        public void EditFinish(ref string a, ref int b)
+        public void EditFinish(ref string text, ref int approve)
         {
-            if (m_EditFinishDelegate != null) { m_EditFinishDelegate(ref a, ref b); return; }
+            if (m_EditFinishDelegate != null) { m_EditFinishDelegate(ref text, ref approve); return; }
         }
 
-        public void AllowSizeRow(int a, int b, ref int c)
+        public void AllowSizeRow(int col, int row, ref int approve)
         {
-            if (m_AllowSizeRowDelegate != null) { m_AllowSizeRowDelegate(a, b, ref c); return; }
+            if (m_AllowSizeRowDelegate != null) { m_AllowSizeRowDelegate(col, row, ref approve); return; }
         }
 
-        public void SheetChanged(int a, int b)
+        public void SheetChanged(int oldsheet, int newsheet)
         {
-            if (m_SheetChangedDelegate != null) { m_SheetChangedDelegate(a, b); return; }
+            if (m_SheetChangedDelegate != null) { m_SheetChangedDelegate(oldsheet, newsheet); return; }
         }
 
-        public void InputFormula(int a, int b, ref int c)
+        public void InputFormula(int col, int row, ref int processed)
         {
-            if (m_InputFormulaDelegate != null) { m_InputFormulaDelegate(a, b, ref c); return; }
+            if (m_InputFormulaDelegate != null) { m_InputFormulaDelegate(col, row, ref processed); return; }
         }
 
-        public void SpinCellScrolled(int a, int b)
+        public void SpinCellScrolled(int col, int row)
         {
-            if (m_SpinCellScrolledDelegate != null) { m_SpinCellScrolledDelegate(a, b); return; }
+            if (m_SpinCellScrolledDelegate != null) { m_SpinCellScrolledDelegate(col, row); return; }
         }
 
-        public void StartPrintDoc(int a)
+        public void StartPrintDoc(int dc)
         {
-            if (m_StartPrintDocDelegate != null) { m_StartPrintDocDelegate(a); return; }
+            if (m_StartPrintDocDelegate != null) { m_StartPrintDocDelegate(dc); return; }
         }
 
-        public void EndPrintDoc(int a)
+        public void EndPrintDoc(int dc)
         {
-            if (m_EndPrintDocDelegate != null) { m_EndPrintDocDelegate(a); return; }
+            if (m_EndPrintDocDelegate != null) { m_EndPrintDocDelegate(dc); return; }
         }
 
-        public void RadioCellChanged(int a, int b)
+        public void RadioCellChanged(int col, int row)
         {
-            if (m_RadioCellChangedDelegate != null) { m_RadioCellChangedDelegate(a, b); return; }
+            if (m_RadioCellChangedDelegate != null) { m_RadioCellChangedDelegate(col, row); return; }
         }
 
-        public void SelChanged(int a, int b, int c, int d)
+        public void SelChanged(int oldcol, int oldrow, int newcol, int newrow)
         {
-            if (m_SelChangedDelegate != null) { m_SelChangedDelegate(a, b, c, d); return; }
+            if (m_SelChangedDelegate != null) { m_SelChangedDelegate(oldcol, oldrow, newcol, newrow); return; }
         }
 
-        public void PrintFromPreview(ref int a)
+        public void PrintFromPreview(ref int processed)
         {
-            if (m_PrintFromPreviewDelegate != null) { m_PrintFromPreviewDelegate(ref a); return; }
+            if (m_PrintFromPreviewDelegate != null) { m_PrintFromPreviewDelegate(ref processed); return; }
         }
 
-        public void MenuStart(int a, int b, int c)
+        public void MenuStart(int col, int row, int Section)
         {
-            if (m_MenuStartDelegate != null) { m_MenuStartDelegate(a, b, c); return; }
+            if (m_MenuStartDelegate != null) { m_MenuStartDelegate(col, row, Section); return; }
         }
 
-        public void MenuCommand(int a, int b, int c)
+        public void MenuCommand(int col, int row, int itemid)
         {
-            if (m_MenuCommandDelegate != null) { m_MenuCommandDelegate(a, b, c); return; }
+            if (m_MenuCommandDelegate != null) { m_MenuCommandDelegate(col, row, itemid); return; }
         }
 
-        public void QueryFuncGuide(string a, ref int b)
+        public void QueryFuncGuide(string name, ref int hasguide)
         {
-            if (m_QueryFuncGuideDelegate != null) { m_QueryFuncGuideDelegate(a, ref b); return; }
+            if (m_QueryFuncGuideDelegate != null) { m_QueryFuncGuideDelegate(name, ref hasguide); return; }
         }
 
-        public void FuncGuide(int a, string b)
+        public void FuncGuide(int parentwnd, string name)
         {
-            if (m_FuncGuideDelegate != null) { m_FuncGuideDelegate(a, b); return; }
+            if (m_FuncGuideDelegate != null) { m_FuncGuideDelegate(parentwnd, name); return; }
         }
 
-        public void CalcFunc(string a, int b, int c)
+        public void CalcFunc(string name, int rettype, int paranum)
         {
-            if (m_CalcFuncDelegate != null) { m_CalcFuncDelegate(a, b, c); return; }
+            if (m_CalcFuncDelegate != null) { m_CalcFuncDelegate(name, rettype, paranum); return; }
         }
 
-        public void ButtonCellClicked(int a, int b, int c)
+        public void ButtonCellClicked(int col, int row, int sheetindex)
         {
-            if (m_ButtonCellClickedDelegate != null) { m_ButtonCellClickedDelegate(a, b, c); return; }
+            if (m_ButtonCellClickedDelegate != null) { m_ButtonCellClickedDelegate(col, row, sheetindex); return; }
         }
 
-        public void AllowMerge(int a, int b, int c, int d, ref int e)
+        public void AllowMerge(int c1, int r1, int c2, int r2, ref int approve)
         {
-            if (m_AllowMergeDelegate != null) { m_AllowMergeDelegate(a, b, c, d, ref e); return; }
+            if (m_AllowMergeDelegate != null) { m_AllowMergeDelegate(c1, r1, c2, r2, ref approve); return; }
         }
 
-        public void AllowDrop(int a, int b, int c, int d, int e, int f, ref int g)
+        public void AllowDrop(int col1, int row1, int col2, int row2, int dropcol, int droprow, ref int approve)
         {
-            if (m_AllowDropDelegate != null) { m_AllowDropDelegate(a, b, c, d, e, f, ref g); return; }
+            if (m_AllowDropDelegate != null) { m_AllowDropDelegate(col1, row1, col2, row2, dropcol, droprow, ref approve); return; }
         }
 
         internal _DCell2000Events_SinkHelper()
