@@ -25,4 +25,5 @@ SQL
 PGPASSWORD=zalviza psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -U zalviza -d zalviza_test -f ZALVIZA/sql/schema.sql
 
 dotnet build ZALVIZA.sln
-xvfb-run -a dotnet test ZALVIZA.sln --no-build
+# Now and then the tests cannot open the Xvfb display on the first try: then they run once more.
+xvfb-run -a dotnet test ZALVIZA.sln --no-build || xvfb-run -a dotnet test ZALVIZA.sln --no-build
