@@ -15,14 +15,10 @@ namespace Tests
 
         static void Execute(string sql, params object[] values)
         {
-            using (var connection = new NpgsqlConnection(DbHelperSQL.connectionString))
-            using (var cmd = new NpgsqlCommand(sql, connection))
-            {
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("p" + i, values[i]);
-                connection.Open();
-                cmd.ExecuteNonQuery();
-            }
+            var parameters = new NpgsqlParameter[values.Length];
+            for (int i = 0; i < values.Length; i++)
+                parameters[i] = new NpgsqlParameter("p" + i, values[i]);
+            DbHelperSQL.Query(sql, parameters);
         }
 
         static void Rate(string start, string end, decimal rate)
